@@ -1,0 +1,45 @@
+using System;
+using TORMETO.Framework.Security.Principal;
+
+
+namespace TORMETO.Framework.Security
+{
+    [Serializable]
+    [System.Xml.Serialization.XmlInclude(typeof(TORMETOIdentity))]
+    public class TORMETOContext
+    {
+        private TORMETOIdentity _identity;
+        private MessagesToFillCollection _MessagesToFill;
+
+        public TORMETOContext()
+        {
+            _MessagesToFill = new MessagesToFillCollection();
+        }
+
+        public TORMETOIdentity Identity
+        {
+            get => _identity;
+            set => _identity = value;
+        }
+
+        /// <summary>
+        /// Each read returns a new empty collection, so calls such as MessagesToFill.Set change
+        /// nothing that is kept.
+        /// </summary>
+        public MessagesToFillCollection MessagesToFill
+        {
+            get
+            {
+                return new MessagesToFillCollection();
+            }
+        }
+
+        /// <summary>
+        /// Always false, so every role check fails.
+        /// </summary>
+        public bool IsInRole(string role)
+        {
+            return false;
+        }
+    }
+}

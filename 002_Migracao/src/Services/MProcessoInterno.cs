@@ -1,0 +1,27 @@
+using System;
+
+namespace Migracao.Services
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.3190.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://tempuri.org/")]
+    public class MProcessoInterno : MProcesso
+    {
+
+        private int cdProcessoInternoField;
+
+        public int cdProcessoInterno
+        {
+            get
+            {
+                return this.cdProcessoInternoField;
+            }
+            set
+            {
+                this.cdProcessoInternoField = value;
+            }
+        }
+    }
+}
