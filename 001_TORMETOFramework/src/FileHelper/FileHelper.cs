@@ -362,10 +362,8 @@ namespace TORMETO.Framework.FileHelper
             {
                 return "dd/MM/yyyy";
             }
-            if (TipoFormatoData.DDMMYYHHMMSS == formato)
+            if (TipoFormatoData.DDMMYYYYHHMMSS == formato)
             {
-                // The enum name says YY, but this writes four year digits and six time digits, 14
-                // in all, which matches the 12 characters of the enum name only in reading.
                 return "ddMMyyyyHHmmss";
             }
             if (TipoFormatoData.YYYYMMDD == formato)
@@ -437,7 +435,7 @@ namespace TORMETO.Framework.FileHelper
                 month = int.Parse(Value.Substring(2, 2));
                 day = int.Parse(Value.Substring(0, 2));
             }
-            else if (TipoFormatoData.DDMMYYHHMMSS == formato)
+            else if (TipoFormatoData.DDMMYYYYHHMMSS == formato)
             {
                 year = int.Parse(Value.Substring(4, 4));
                 month = int.Parse(Value.Substring(2, 2));

@@ -2,7 +2,7 @@ using System.IO;
 
 namespace TORMETO.Framework.FileHelper
 {
-    public enum TipoAlinhamento { Esqueda, Direita}; 
+    public enum TipoAlinhamento { Esquerda, Direita}; 
     public enum TipoFormatoData {DDMMYYYYHHMMSS,DDMMYYYY, DD_MM_YYYY, DDMMYY, YYYYMMDDHHMMSS, YYYYMMDD, YYYYMM, MMYY,YYMM  };
 
     public class ReadFile    
