@@ -8,14 +8,14 @@ namespace TORMETO.Framework
     public class ResourceHelper
     {
         /// <summary>
-        /// Finds a resource by substring. The test "&gt; 0" skips a match at position 0, and the
-        /// first match in manifest order wins. Returns "" when nothing is found.
+        /// Finds a resource by substring; the first match in manifest order wins. Returns "" when
+        /// nothing is found.
         /// </summary>
         public static string GetResourceFullName(Assembly assembly, string resourceName)
         {
             foreach (string str in assembly.GetManifestResourceNames())
             {
-                if (str.IndexOf(resourceName) > 0)
+                if (str.IndexOf(resourceName) >= 0)
                 {
                     return str;
                 }
@@ -61,12 +61,8 @@ namespace TORMETO.Framework
             {
                 throw new Exception(string.Format("Resource string [{0}] não encontrada.", resourceName));
             }
-            using (Stream stream = assembly.GetManifestResourceStream(name))
-            {
-                // Image.FromStream expects its stream to stay open for the image's lifetime, but
-                // this one is disposed when the using block ends.
-                return Image.FromStream(stream);
-            }
+            // Image.FromStream expects its stream to stay open for the image's lifetime.
+            return Image.FromStream(assembly.GetManifestResourceStream(name));
         }
     }
 }

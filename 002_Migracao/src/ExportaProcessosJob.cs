@@ -10,6 +10,7 @@ using Migracao.Dialogs;
 using Migracao.Helpers;
 using Migracao.Jobs;
 using Migracao.MigradorService;
+using TipoDeTelefone = Migracao.MigradorService.TipoDeTelefone;
 using Func = System.Func<string, System.Data.DataRow, bool>;
 
 namespace Migracao

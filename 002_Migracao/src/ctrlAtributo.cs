@@ -1,12 +1,8 @@
-using MDINames;
 using Janus.Windows.UI.Tab;
 using System.Collections.Generic;
 using Migracao.Common;
 using Migracao.DataAccess;
 using System.Data.OleDb;
-using Migracao.PrinorioSAGUService;
-using Migracao.Validations;
-using Util = Migracao.Common.Util;
 
 
 namespace Migracao

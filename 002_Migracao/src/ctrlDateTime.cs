@@ -5,9 +5,7 @@ using System.Drawing;
 using System.ComponentModel;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
-using elite = EliteSoft.SmartControls;
 using Janus.Windows.UI;
-using UpdateFramework;
 
 namespace Migracao
 {

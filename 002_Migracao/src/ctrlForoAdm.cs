@@ -1,27 +1,16 @@
 using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
-using elite = EliteSoft.SmartControls;
 using Janus.Windows.UI;
 using Janus.Windows.GridEX;
 using Janus.Windows.GridEX.EditControls;
 using Janus.Windows.CalendarCombo;
 using Janus.Windows.UI.Dock;
 using Janus.Windows.UI.Tab;
-using TORMETO.ApplicationDefaults;
-using TORMETO.Credential;
-using TORMETO.Logs;
-using TORMETO.Logs.Model;
-using TORMETO.Controls;
-using TORMETO.Framework.Licensing;
-using MDINames;
 using Migracao.Common;
-using Migracao.Validations;
 using Migracao.DataAccess;
 using Migracao.MigradorService;
 using Migracao.Helpers;
-using Migracao.PrinorioSAGUService;
-using Util = Migracao.Common.Util;
 
 
 namespace Migracao

@@ -15,6 +15,8 @@ using Migracao.Jobs;
 using System.Threading.Tasks;
 using System.Linq;
 using Migracao.MigradorService;
+using TipoDeEndereco = Migracao.MigradorService.TipoDeEndereco;
+using TipoDeTelefone = Migracao.MigradorService.TipoDeTelefone;
 using Migracao.DataAccess;
 using Migracao.Helpers;
 

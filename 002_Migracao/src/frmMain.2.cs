@@ -16,7 +16,6 @@ using Janus.Windows.UI.Dock;
 using Janus.Windows.UI.Tab;
 using Janus.Windows.UI;
 
-using Mensagens = Migracao.Properties.Mensagens;
 using System.Runtime.InteropServices;
 using System.Collections.Generic;
 using System.Text;

@@ -431,7 +431,7 @@ namespace Migracao
 
                                 var result = service.IncluiProcesso(service.Context, lawProcess, service.Context.Domain);
 
-                                ProcessarRetornoDoBrimeRio(result);
+                                ProcessarRetornoDoLawOffice(result);
                             }
                             catch (Exception)
                             {
@@ -537,7 +537,7 @@ namespace Migracao
                     // references.
                     foreach (var mDecisao in mDecisoes)
                     {
-                        if (!this.DecisaoJaEstaNoBrimeRio(decisoesJaCadastradas, mDecisao))
+                        if (!this.DecisaoJaEstaNoLawOffice(decisoesJaCadastradas, mDecisao))
                         {
                             mDecisao.cdDecisao = service.IncluiDecisao(service.Context, mDecisao);
                         }
@@ -568,14 +568,14 @@ namespace Migracao
                 {
                     foreach (var mDadoComp in mDadosComp)
                     {
-                        if (!this.DadoCompJaEstaNoBrimeRio(dadosComplementaresJacadastrados, mDadoComp))
+                        if (!this.DadoCompJaEstaNoLawOffice(dadosComplementaresJacadastrados, mDadoComp))
                         {
                             mDadoComp.cdParamDadoComplementar = service.IncluiDadoComplementar(service.Context, mDadoComp);
                         }
                         else
                         {
                             // The server entry is matched by exact name, so this relies on the
-                            // same name rule as DadoCompJaEstaNoBrimeRio.
+                            // same name rule as DadoCompJaEstaNoLawOffice.
                             mDadoComp.cdParamDadoComplementar =
                                 dadosComplementaresJacadastrados.First(
                                     dadoComp => dadoComp.dsNome == mDadoComp.dsNome).cdParamDadoComplementar;
@@ -696,7 +696,7 @@ namespace Migracao
             {
                 foreach (var mClassificacao in mClassificacoes)
                 {
-                    if (!this.ClassificacaoEstaNoBrimeRio(classificacoesJaCadastradas, mClassificacao))
+                    if (!this.ClassificacaoEstaNoLawOffice(classificacoesJaCadastradas, mClassificacao))
                     {
                         mClassificacao.cdAndamentoClassificacao = service.IncluiClassificacaoAndamento(service.Context, mClassificacao);
                     }

@@ -17,7 +17,6 @@ using Migracao.Helpers;
 using Migracao.Common;
 using System.Threading.Tasks;
 using Migracao;
-using Migracao.Controlador;
 
 namespace Migracao
 {

@@ -4,15 +4,7 @@ using Janus.Windows.UI.Dock;
 using Migracao.Common;
 using Migracao.DataAccess;
 using Migracao.Helpers;
-using Migracao.Mail;
 using Migracao.MigradorService;
-using Migracao.Validations;
-using TORMETO.ApplicationDefaults;
-using TORMETO.Controls;
-using TORMETO.Credential;
-using TORMETO.CRMLaw.Cadastro;
-using TORMETO.Logs;
-using TORMETO.Logs.Model;
 using System;
 using System.Data;
 using System.Data.OleDb;
@@ -24,7 +16,6 @@ using System.Security.Cryptography.X509Certificates;
 using System.ServiceModel;
 using System.ServiceModel.Channels;
 using System.Windows.Forms;
-using Util = Migracao.Common.Util;
 
 namespace Migracao
 {

@@ -2,12 +2,9 @@ using System.Windows.Forms;
 using Janus.Windows.UI.StatusBar;
 using Janus.Windows.GridEX;
 using Migracao.Common;
-using Migracao.ctlAdvancedOptions;
-using MigradorLawOffice;
 using Migracao.MigradorService;
 using Janus.Windows.EditControls;
 using Migracao.DataAccess;
-using Migracao.Dto;
 using Migracao.Helpers;
 using TORMETO.Framework.Windows.Forms;
 

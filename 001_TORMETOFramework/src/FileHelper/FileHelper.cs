@@ -37,14 +37,13 @@ namespace TORMETO.Framework.FileHelper
         /// </summary>
         public string BuildLine(object Object)
         {
-            string str = "";
             string str2 = "";
             Type type = Object.GetType();
             StringBuilder builder = new StringBuilder();
-            // A field of any other type appends the previous field's text again, because str keeps
-            // its last value.
+            // A field of any other type adds nothing, as BuildObject reads nothing for it.
             foreach (FieldInfo info in type.GetFields(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance))
             {
+                string str = "";
                 if (info.FieldType == typeof(string))
                 {
                     StringFormatAttributes customAttribute = (StringFormatAttributes)AttributesHelper.GetCustomAttribute(info.GetCustomAttributes(true), typeof(StringFormatAttributes));

@@ -22,15 +22,11 @@ namespace TORMETO.Framework.Security
             set => _identity = value;
         }
 
-        /// <summary>
-        /// Each read returns a new empty collection, so calls such as MessagesToFill.Set change
-        /// nothing that is kept.
-        /// </summary>
         public MessagesToFillCollection MessagesToFill
         {
             get
             {
-                return new MessagesToFillCollection();
+                return _MessagesToFill;
             }
         }
 

@@ -3,7 +3,6 @@ using Janus.Windows.UI.Dock;
 using Migracao.Common;
 using Migracao.DataAccess;
 using Migracao.Helpers;
-using Migracao.Interface;
 using System;
 using System.Data;
 using System.Data.OleDb;

@@ -12,6 +12,8 @@ using Migracao.Common;
 using Migracao.DataAccess;
 using Migracao.Messages;
 using Migracao.MigradorService;
+using TipoDeEndereco = Migracao.MigradorService.TipoDeEndereco;
+using TipoDeTelefone = Migracao.MigradorService.TipoDeTelefone;
 using Migracao.Querys;
 using MPais = Migracao.Messages.MPais;
 

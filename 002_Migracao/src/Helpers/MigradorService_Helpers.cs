@@ -90,7 +90,7 @@ namespace Migracao.Helpers
             {
 
 
-                if ((MigradorService.SIMNAOLOGICO)mEndereco.nrTipo == MigradorService.SIMNAOLOGICO.Nulo)
+                if (mEndereco.nrTipo == MigradorService.TipoDeEndereco.None)
                 {
                     throw new BusinessException("O Tipo Endereço é obrigatório");
                 }
@@ -147,7 +147,7 @@ namespace Migracao.Helpers
             int qtdTelefonesPreferenciais = 0;
             foreach (var mTelefone in m)
             {
-                if ((MigradorService.TIPOSTELEFONE)mTelefone.nrTipo == MigradorService.TIPOSTELEFONE.Nulo)
+                if (mTelefone.nrTipo == MigradorService.TipoDeTelefone.None)
                 {
                     throw new BusinessException("O Tipo De Telefone do cliente precisa ser Residencial,Comercial,Celular ou Fax");
                 }

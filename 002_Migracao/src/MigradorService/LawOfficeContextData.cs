@@ -359,4 +359,89 @@ namespace Migracao.MigradorService {
             }
         }
     }
+
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(LawOfficeContextDataLogon))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(LawOfficeContextData))]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.3190.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    public partial class LawOfficeContext : object, System.ComponentModel.INotifyPropertyChanged
+    {
+        private System.Guid authCodeField;
+
+        private AppPlatform platformField;
+
+        private NumberFormatInfo clientNumberFormatInfoField;
+
+        private LawOfficeSenderContext senderContextField;
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public System.Guid AuthCode
+        {
+            get
+            {
+                return this.authCodeField;
+            }
+            set
+            {
+                this.authCodeField = value;
+                this.RaisePropertyChanged("AuthCode");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public AppPlatform Platform
+        {
+            get
+            {
+                return this.platformField;
+            }
+            set
+            {
+                this.platformField = value;
+                this.RaisePropertyChanged("Platform");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public NumberFormatInfo ClientNumberFormatInfo
+        {
+            get
+            {
+                return this.clientNumberFormatInfoField;
+            }
+            set
+            {
+                this.clientNumberFormatInfoField = value;
+                this.RaisePropertyChanged("ClientNumberFormatInfo");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        public LawOfficeSenderContext SenderContext
+        {
+            get
+            {
+                return this.senderContextField;
+            }
+            set
+            {
+                this.senderContextField = value;
+                this.RaisePropertyChanged("SenderContext");
+            }
+        }
+
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+
+        protected void RaisePropertyChanged(string propertyName)
+        {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null))
+            {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
 }

@@ -400,4 +400,61 @@ namespace Migracao.MigradorService {
             }
         }
     }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.3190.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    public class MAndamentoComClassificacao : MAndamento
+    {
+
+        private int nrOrdemField;
+
+        private string dsClassificacaoField;
+
+        private bool inExibirEmRelatorioField;
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public int nrOrdem
+        {
+            get
+            {
+                return this.nrOrdemField;
+            }
+            set
+            {
+                this.nrOrdemField = value;
+                this.RaisePropertyChanged("nrOrdem");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public string dsClassificacao
+        {
+            get
+            {
+                return this.dsClassificacaoField;
+            }
+            set
+            {
+                this.dsClassificacaoField = value;
+                this.RaisePropertyChanged("dsClassificacao");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public bool inExibirEmRelatorio
+        {
+            get
+            {
+                return this.inExibirEmRelatorioField;
+            }
+            set
+            {
+                this.inExibirEmRelatorioField = value;
+                this.RaisePropertyChanged("inExibirEmRelatorio");
+            }
+        }
+    }
 }

@@ -4,11 +4,8 @@ using System.Windows.Forms;
 using System.Data.OleDb;
 
 
-using TORMETO.Util.Windows.Forms;
 
 using Janus.Windows.EditControls;
-using TORMETO.Win.CamadaAplicacao;
-using TORMETO.BLL.ClientServices;
 
 namespace Migracao.PartesProcesso
 {
@@ -138,8 +135,8 @@ namespace Migracao.PartesProcesso
         private void carregaComboPartePapel(int cdEscritorio)
         {
             OleDbParameter[] arParms = {
-                new OleDbParameter("@cdEscritorio", cdEscritorio),
-                new OleDbParameter("@nrEnvolvimento", _nrEnvolvimento)
+                new OleDbParameter("@nrRamoJudicial", _nrEnvolvimento),
+                new OleDbParameter("@cdEscritorio", cdEscritorio)
              };
 
         
@@ -147,7 +144,7 @@ namespace Migracao.PartesProcesso
                                 from PartePapel where nrRamoJudicial = @nrRamoJudicial 
                                                 and cdEscritorio = @cdEscritorio ";
 
-            DataTable dtPartePapel = data.ReturnDataTable(strSelect, null);
+            DataTable dtPartePapel = data.ReturnDataTable(strSelect, arParms);
         }
 
         private void carregaParte()

@@ -2,8 +2,71 @@ namespace Migracao.PartesProcesso
 {
     partial class ctrlPartes
     {
+        /// <summary> 
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary> 
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Component Designer generated code
+
         private void InitializeComponent()
         {
+            Janus.Windows.UI.Tab.UITab tabPartes;
+            Janus.Windows.UI.Tab.UITabPage uiTabPage1;
+            TORMETO.Framework.Windows.Forms.TORMETOLabel lblComentarios;
+            TORMETO.Framework.Windows.Forms.TORMETOLabel lblEmailPF;
+            TORMETO.Framework.Windows.Forms.TORMETOLabel lblRG;
+            TORMETO.Framework.Windows.Forms.TORMETOLabel lblCPF;
+            TORMETO.Framework.Windows.Forms.TORMETOLabel lblNome;
+            TORMETO.Framework.Windows.Forms.TORMETOLabel lblEmailPJ;
+            TORMETO.Framework.Windows.Forms.TORMETOLabel lblNomeContato;
+            TORMETO.Framework.Windows.Forms.TORMETOLabel lblCNPJ;
+            TORMETO.Framework.Windows.Forms.TORMETOLabel lblNomeFantasia;
+            TORMETO.Framework.Windows.Forms.TORMETOLabel lblRazaoSocial;
+            Janus.Windows.UI.Tab.UITabPage uiTabPage2;
+            Janus.Windows.UI.Tab.UITabPage uiTabPage3;
+            Janus.Windows.UI.Tab.UITabPage uiTabPage4;
+            Janus.Windows.UI.Tab.UITab TabControlAdvogado;
+            Janus.Windows.UI.Tab.UITabPage TabPageEnderecoAdvogado;
+            TORMETO.Framework.Windows.Forms.TORMETOLabel lblCEPAdvogado;
+            TORMETO.Framework.Windows.Forms.TORMETOLabel lblEstadoAdvogado;
+            TORMETO.Framework.Windows.Forms.TORMETOLabel lblCidadeAdvogado;
+            TORMETO.Framework.Windows.Forms.TORMETOLabel lblBairroAdvogado;
+            TORMETO.Framework.Windows.Forms.TORMETOLabel lblLogradouroAdvogado;
+            TORMETO.Framework.Windows.Forms.TORMETOLabel tormetoLabel1;
+            TORMETO.Framework.Windows.Forms.TORMETOLabel lblComplementoAdvogado;
+            TORMETO.Framework.Windows.Forms.TORMETOLabel lblNumeroAdvogado;
+            Janus.Windows.UI.Tab.UITabPage TabPageTelefone;
+            TORMETO.Framework.Windows.Forms.TORMETOLabel tormetoLabel13;
+            TORMETO.Framework.Windows.Forms.TORMETOLabel tormetoLabel14;
+            TORMETO.Framework.Windows.Forms.TORMETOLabel tormetoLabel15;
+            TORMETO.Framework.Windows.Forms.TORMETOLabel tormetoLabel16;
+            TORMETO.Framework.Windows.Forms.TORMETOLabel tormetoLabel18;
+            TORMETO.Framework.Windows.Forms.TORMETOLabel tormetoLabel19;
+            TORMETO.Framework.Windows.Forms.TORMETOLabel tormetoLabel20;
+            TORMETO.Framework.Windows.Forms.TORMETOLabel tormetoLabel21;
+            TORMETO.Framework.Windows.Forms.TORMETOLabel tormetoLabel9;
+            TORMETO.Framework.Windows.Forms.TORMETOLabel tormetoLabel6;
+            TORMETO.Framework.Windows.Forms.TORMETOLabel tormetoLabel8;
+            TORMETO.Framework.Windows.Forms.TORMETOLabel tormetoLabel10;
+            TORMETO.Framework.Windows.Forms.TORMETOLabel tormetoLabel11;
+            TORMETO.Framework.Windows.Forms.TORMETOLabel tormetoLabel17;
+            TORMETO.Framework.Windows.Forms.TORMETOLabel tormetoLabel25;
+            TORMETO.Framework.Windows.Forms.TORMETOLabel tormetoLabel7;
+            TORMETO.Framework.Windows.Forms.TORMETOLabel tormetoLabel12;
             this.components = new System.ComponentModel.Container();
             Janus.Windows.EditControls.UIComboBoxItem uiComboBoxItem1 = new Janus.Windows.EditControls.UIComboBoxItem();
             Janus.Windows.EditControls.UIComboBoxItem uiComboBoxItem2 = new Janus.Windows.EditControls.UIComboBoxItem();
@@ -2147,5 +2210,117 @@ namespace Migracao.PartesProcesso
             this.ResumeLayout(false);
 
         }
+
+        #endregion
+
+        private Janus.Windows.UI.CommandBars.UICommandManager uiMenu;
+        private Janus.Windows.UI.CommandBars.UIRebar BottomRebar1;
+        private Janus.Windows.UI.CommandBars.UICommandBar uiCommandBar1;
+        private Janus.Windows.UI.CommandBars.UICommand cmdSalvar1;
+        private Janus.Windows.UI.CommandBars.UICommand Sair1;
+        private Janus.Windows.UI.CommandBars.UICommand cmdSalvar;
+        private Janus.Windows.UI.CommandBars.UICommand Sair;
+        private Janus.Windows.UI.CommandBars.UIRebar LeftRebar1;
+        private Janus.Windows.UI.CommandBars.UIRebar RightRebar1;
+        private Janus.Windows.UI.CommandBars.UIRebar TopRebar2;
+        private System.Windows.Forms.Panel paParteCliente;
+        private Janus.Windows.EditControls.UIComboBox cmbClientes;
+        private System.Windows.Forms.CheckBox ckCliente;
+        private Janus.Windows.UI.CommandBars.UIRebar TopRebar1;
+        private Janus.Windows.EditControls.UIGroupBox uiGroupBox2;
+        private TORMETO.Framework.Windows.Forms.TORMETOTextBox txtPartePapel;
+        private TORMETO.Framework.Windows.Forms.TORMETOLabel lblPartePapel;
+        private TORMETO.Framework.Windows.Forms.TORMETOCheckBox chkJurosProRata1;
+        private Janus.Windows.EditControls.UIGroupBox grpCompentarios;
+        private TORMETO.Framework.Windows.Forms.TORMETOTextBox txtComentarios;
+        private System.Windows.Forms.Panel pnlFisicaJuridica;
+        private System.Windows.Forms.RadioButton rdoPessoaJuridica;
+        private System.Windows.Forms.RadioButton rdoPessoaFisica;
+        private Janus.Windows.EditControls.UIGroupBox grpPessoaFisica;
+        private TORMETO.Framework.Windows.Forms.TORMETOTextBox txtEmailPF;
+        private TORMETO.Framework.Windows.Forms.TORMETOTextBox txtRG;
+        private TORMETO.Framework.Windows.Forms.TORMETOTextBox txtCPF;
+        private TORMETO.Framework.Windows.Forms.TORMETOTextBox txtNome;
+        private Janus.Windows.EditControls.UIGroupBox grpPessoaJuridica;
+        private TORMETO.Framework.Windows.Forms.TORMETOTextBox txtNomeContato;
+        private TORMETO.Framework.Windows.Forms.TORMETOTextBox txtEmailPJ;
+        private TORMETO.Framework.Windows.Forms.TORMETOTextBox txtCNPJ;
+        private TORMETO.Framework.Windows.Forms.TORMETOTextBox txtNomeFantasia;
+        private TORMETO.Framework.Windows.Forms.TORMETOTextBox txtRazaoSocial;
+        private Janus.Windows.EditControls.UIGroupBox uiGroupBox1;
+        private TORMETO.Framework.Windows.Forms.TORMETOTextBox txtEnderecoCEP;
+        private System.Windows.Forms.ComboBox cmbEstado;
+        private Janus.Windows.EditControls.UIComboBox cmbEnderecoTipo;
+        private System.Windows.Forms.Label label13;
+        private System.Windows.Forms.Label label12;
+        private System.Windows.Forms.Label label11;
+        private Janus.Windows.GridEX.EditControls.EditBox txtEnderecoCidade;
+        private System.Windows.Forms.Label label10;
+        private Janus.Windows.GridEX.EditControls.EditBox txtEnderecoBairro;
+        private System.Windows.Forms.Label label9;
+        private Janus.Windows.GridEX.EditControls.EditBox txtEnderecoComplemento;
+        private System.Windows.Forms.Label label8;
+        private Janus.Windows.GridEX.EditControls.EditBox txtEnderecoNumero;
+        private System.Windows.Forms.Label label7;
+        private System.Windows.Forms.Label label6;
+        private Janus.Windows.GridEX.EditControls.EditBox txtEnderecoLogradouro;
+        private Janus.Windows.EditControls.UIGroupBox gbTelefone2;
+        private Janus.Windows.EditControls.UIComboBox cmbTelTipo2;
+        private System.Windows.Forms.Label label18;
+        private Janus.Windows.GridEX.EditControls.EditBox txtTelRamal2;
+        private System.Windows.Forms.Label label19;
+        private Janus.Windows.GridEX.EditControls.EditBox txtTelNumero2;
+        private System.Windows.Forms.Label label20;
+        private Janus.Windows.GridEX.EditControls.EditBox txtTelDDD2;
+        private System.Windows.Forms.Label label21;
+        private Janus.Windows.EditControls.UIGroupBox gbTelefone1;
+        private Janus.Windows.EditControls.UIComboBox cmbTelTipo1;
+        private System.Windows.Forms.Label label17;
+        private Janus.Windows.GridEX.EditControls.EditBox txtTelRamal1;
+        private System.Windows.Forms.Label label16;
+        private Janus.Windows.GridEX.EditControls.EditBox txtTelNumero1;
+        private System.Windows.Forms.Label label15;
+        private Janus.Windows.GridEX.EditControls.EditBox txtTelDDD1;
+        private System.Windows.Forms.Label label14;
+        private Janus.Windows.EditControls.UIGroupBox uiGroupBox3;
+        private Janus.Windows.EditControls.UIComboBox cmbTipoEnderecoAdvogado;
+        private System.Windows.Forms.ComboBox cboUFAdvogado;
+        private TORMETO.Framework.Windows.Forms.TORMETOTextBox txtCEPAdvogado;
+        private TORMETO.Framework.Windows.Forms.TORMETOTextBox txtCidadeAdvogado;
+        private TORMETO.Framework.Windows.Forms.TORMETOTextBox txtBairroAdvogado;
+        private TORMETO.Framework.Windows.Forms.TORMETOTextBox txtComplementoAdvogado;
+        private TORMETO.Framework.Windows.Forms.TORMETOTextBox txtNumeroLogradouroAdvogado;
+        private TORMETO.Framework.Windows.Forms.TORMETOTextBox txtLogradouroAdvogado;
+        private Janus.Windows.EditControls.UIGroupBox grpTelefones;
+        private Janus.Windows.EditControls.UIComboBox cmbTipoTelefone2Advogado;
+        private Janus.Windows.EditControls.UIComboBox cmbTipoTelefone1Advogado;
+        private TORMETO.Framework.Windows.Forms.TORMETOTextBox txtRamal2Advogado;
+        private TORMETO.Framework.Windows.Forms.TORMETOTextBox txtNumeroTelefone2Advogado;
+        private TORMETO.Framework.Windows.Forms.TORMETOTextBox txtDDD2Advogado;
+        private TORMETO.Framework.Windows.Forms.TORMETOTextBox txtRamal1Advogado;
+        private TORMETO.Framework.Windows.Forms.TORMETOTextBox txtNumeroTelefone1Advogado;
+        private TORMETO.Framework.Windows.Forms.TORMETOTextBox txtDDD1Advogado;
+        private Janus.Windows.EditControls.UIGroupBox gbAdvogado;
+        private TORMETO.Framework.Windows.Forms.TORMETOTextBox txtAdvEmail;
+        private System.Windows.Forms.Label label22;
+        private System.Windows.Forms.Label label23;
+        private Janus.Windows.GridEX.EditControls.EditBox txtAdvOAB;
+        private System.Windows.Forms.Label label24;
+        private Janus.Windows.GridEX.EditControls.EditBox txtAdvEscritorio;
+        private System.Windows.Forms.Label label25;
+        private Janus.Windows.GridEX.EditControls.EditBox txtAdvNome;
+        private Janus.Windows.EditControls.UIComboBox cboStatus;
+        private Janus.Windows.EditControls.UIGroupBox uiGroupBox4;
+        private TORMETO.Framework.Windows.Forms.TORMETOTextBox txtCargoEquivalente;
+        private TORMETO.Framework.Windows.Forms.TORMETOTextBox txtCargoEquiparacao;
+        private TORMETO.Framework.Windows.Forms.TORMETOTextBox txtCargo;
+        private Janus.Windows.EditControls.UIGroupBox uiGroupBox5;
+        private TORMETO.Framework.Windows.Forms.TORMETOTextBox txtCentroCusto;
+        private TORMETO.Framework.Windows.Forms.TORMETOTextBox txtArea;
+        private TORMETO.Framework.Windows.Forms.TORMETOTextBox txtDepartamento;
+        private Janus.Windows.EditControls.UIGroupBox uiGroupBox6;
+        private Janus.Windows.CalendarCombo.CalendarCombo cboDataAdmissao;
+        private Janus.Windows.CalendarCombo.CalendarCombo cboDataDemissao;
+        private Janus.Windows.UI.Tab.UITabPage uiTabDadosFuncionais;
     }
 }

@@ -1,6 +1,7 @@
 using System;
 using System.Windows.Forms;
 using System.Data.OleDb;
+using Migracao.Common;
 
 using TORMETO.Framework.Windows.Forms;
 using Janus.Windows.GridEX;
@@ -10,6 +11,111 @@ namespace Migracao.PartesProcesso
 {
     public partial class ctrlPartes : UserControlBase
     {
+        private DataAccess.DataAccess data;
+        private int _cdParte;
+        private int _ProcessoId;
+        private int _PoloId;
+        private int _nrEnvolvimento;
+        private bool _carregando;
+
+        public ctrlPartes()
+        {
+            InitializeComponent();
+            rdoPessoaJuridica_CheckedChanged(this, EventArgs.Empty);
+        }
+
+        /// <summary>
+        /// Prepara o controle para uma nova parte do processo no pólo informado.
+        /// </summary>
+        public void NovaParte(int pPolo, int idProcesso, ConnectInfo ci)
+        {
+            data = new DataAccess.DataAccess(ci);
+            _cdParte = 0;
+            _ProcessoId = idProcesso;
+            _PoloId = pPolo;
+            _nrEnvolvimento = pPolo;
+            // Employment data belongs to the active and passive poles only (see carregaParte).
+            uiTabDadosFuncionais.TabVisible = (pPolo == 1 || pPolo == 2);
+            carregaComboCliente();
+        }
+
+        /// <summary>
+        /// Carrega uma parte já gravada; NovaParte deve ser chamado antes.
+        /// </summary>
+        public void editar(int idParte)
+        {
+            _cdParte = idParte;
+            _carregando = true;
+            try
+            {
+                carregaParte();
+            }
+            finally
+            {
+                _carregando = false;
+            }
+        }
+
+        /// <summary>
+        /// Fixa o tipo de pessoa (editores PF/PJ): a escolha entre física e jurídica deixa de ser exibida.
+        /// </summary>
+        public void TipoPessoa(bool pessoaJuridica)
+        {
+            rdoPessoaJuridica.Checked = pessoaJuridica;
+            rdoPessoaFisica.Checked = !pessoaJuridica;
+            pnlFisicaJuridica.Visible = false;
+        }
+
+        private void uiCommandBar1_CommandClick(object sender, Janus.Windows.UI.CommandBars.CommandEventArgs e)
+        {
+            if (e.Command.Key == "cmdSalvar")
+            {
+                try
+                {
+                    Cursor.Current = Cursors.WaitCursor;
+                    gravarParte();
+                }
+                catch (Exception exc)
+                {
+                    Interface.Erro f = new Interface.Erro(exc);
+                    f.ShowDialog(this);
+                    return;
+                }
+                finally
+                {
+                    Cursor.Current = Cursors.Default;
+                }
+                // A saved new party is not re-keyed here, so the editor closes instead of allowing a
+                // second insert.
+                ParentForm.Close();
+            }
+            else if (e.Command.Key == "Sair")
+            {
+                ParentForm.Close();
+            }
+        }
+
+        private void rdoPessoaJuridica_CheckedChanged(object sender, EventArgs e)
+        {
+            grpPessoaJuridica.Visible = rdoPessoaJuridica.Checked;
+            grpPessoaFisica.Visible = !rdoPessoaJuridica.Checked;
+        }
+
+        private void cmbClientes_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            // While a saved party is being loaded, its own data is kept.
+            if (ckCliente.Checked && !_carregando && cmbClientes.SelectedValue != null)
+            {
+                carregaClienteParte();
+            }
+        }
+
+        private void ckCliente_CheckedChanged(object sender, EventArgs e)
+        {
+            cmbClientes.Enabled = ckCliente.Checked;
+            cmbClientes_SelectedIndexChanged(sender, e);
+        }
+
         #region Methods
 
         /// <summary>
@@ -166,10 +272,10 @@ namespace Migracao.PartesProcesso
         /// <returns></returns>
         private Boolean hasProcessoParteDadoFuncional()
         {
-            if (cboStatus.SelectedIndex > 0 &&
+            if (cboStatus.SelectedIndex <= 0 &&
                 String.IsNullOrEmpty(txtCentroCusto.Text) &&
-                cboDataAdmissao.Value != DateTime.MinValue &&
-                cboDataDemissao.Value != DateTime.MinValue &&
+                cboDataAdmissao.Value == DateTime.MinValue &&
+                cboDataDemissao.Value == DateTime.MinValue &&
                 String.IsNullOrEmpty(txtCargo.Text) &&
                 String.IsNullOrEmpty(txtCargoEquivalente.Text) &&
                 String.IsNullOrEmpty(txtCargoEquiparacao.Text) &&

@@ -429,57 +429,6 @@ namespace Migracao.Services
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://tempuri.org/")]
-    public class MAndamentoComClassificacao : MAndamento
-    {
-
-        private int nrOrdemField;
-
-        private string dsClassificacaoField;
-
-        private bool inExibirEmRelatorioField;
-
-        public int nrOrdem
-        {
-            get
-            {
-                return this.nrOrdemField;
-            }
-            set
-            {
-                this.nrOrdemField = value;
-            }
-        }
-
-        public string dsClassificacao
-        {
-            get
-            {
-                return this.dsClassificacaoField;
-            }
-            set
-            {
-                this.dsClassificacaoField = value;
-            }
-        }
-
-        public bool inExibirEmRelatorio
-        {
-            get
-            {
-                return this.inExibirEmRelatorioField;
-            }
-            set
-            {
-                this.inExibirEmRelatorioField = value;
-            }
-        }
-    }
-
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.3190.0")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://tempuri.org/")]
     public class MValorApurado
     {
 

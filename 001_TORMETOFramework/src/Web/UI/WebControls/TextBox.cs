@@ -80,6 +80,14 @@ namespace TORMETO.Framework.Web.UI.WebControls
         }
 
         /// <summary>
+        /// The base text box returns a collection that rejects children; this one takes the validator.
+        /// </summary>
+        protected override ControlCollection CreateControlCollection()
+        {
+            return new ControlCollection(this);
+        }
+
+        /// <summary>
         /// A validator is created only when the box is required, enabled and visible. A hidden or
         /// disabled box is never validated.
         /// </summary>

@@ -1,17 +1,18 @@
 using System;
 
-namespace Migracao.Services
+namespace Migracao.MigradorService
 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.3190.0")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://tempuri.org/")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
     public class MProcessoInterno : MProcesso
     {
 
         private int cdProcessoInternoField;
 
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public int cdProcessoInterno
         {
             get
@@ -21,6 +22,7 @@ namespace Migracao.Services
             set
             {
                 this.cdProcessoInternoField = value;
+                this.RaisePropertyChanged("cdProcessoInterno");
             }
         }
     }

@@ -1,0 +1,84 @@
+// Stand-in for the Janus Windows grid print document (commercial, not available): prints the
+// rows of its GridEX as a table (column headers on the first page, or on every page with
+// RepeatHeaders), the columns shrunk to the page width when wider, as many rows per page as fit.
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Drawing.Printing;
+using System.Linq;
+
+namespace Janus.Windows.GridEX
+{
+    public class GridEXPrintDocument : PrintDocument
+    {
+        private int nextLine;
+
+        public GridEX GridEX { get; set; }
+        public bool ExpandFarColumn { get; set; }
+        public bool PrintCellBackground { get; set; }
+        public bool RepeatHeaders { get; set; }
+
+        protected override void OnBeginPrint(PrintEventArgs e)
+        {
+            nextLine = 0;
+            base.OnBeginPrint(e);
+        }
+
+        protected override void OnPrintPage(PrintPageEventArgs e)
+        {
+            base.OnPrintPage(e);
+            Graphics g = e.Graphics;
+            Rectangle area = e.MarginBounds;
+            List<GridEXColumn> columns = GridEX.Columns.Where(c => c.Kind != ColumnKind.Selector).ToList();
+            List<GridEXRow> lines = GridEX.AllLines();
+            float scale = Math.Min(1f, area.Width / (float)Math.Max(1, columns.Sum(c => Math.Max(c.Width, 16))));
+            float[] widths = columns.Select(c => Math.Max(c.Width, 16) * scale).ToArray();
+            using (var font = new Font(GridEX.Font.FontFamily, GridEX.Font.SizeInPoints * Math.Max(scale, 0.6f)))
+            using (var bold = new Font(font, FontStyle.Bold))
+            using (var format = new StringFormat(StringFormatFlags.NoWrap) { Trimming = StringTrimming.EllipsisCharacter, LineAlignment = StringAlignment.Center })
+            {
+                float h = font.GetHeight(g) + 4, y = area.Top;
+                if (nextLine == 0 || RepeatHeaders)
+                {
+                    float x = area.Left;
+                    for (int i = 0; i < columns.Count; x += widths[i], i++)
+                    {
+                        var cell = new RectangleF(x, y, widths[i], h);
+                        g.FillRectangle(Brushes.Gainsboro, cell);
+                        g.DrawRectangle(Pens.Gray, cell.X, cell.Y, cell.Width, cell.Height);
+                        g.DrawString(columns[i].Caption, bold, Brushes.Black, cell, format);
+                    }
+                    y += h;
+                }
+                for (; nextLine < lines.Count && y + h <= area.Bottom; nextLine++, y += h)
+                {
+                    GridEXRow row = lines[nextLine];
+                    if (row.RowType == RowType.GroupHeader)
+                    {
+                        g.DrawString(row.GroupText + " (" + row.Children.Count + ")", bold, Brushes.Black, new RectangleF(area.Left, y, area.Width, h), format);
+                        continue;
+                    }
+                    float x = area.Left;
+                    for (int i = 0; i < columns.Count; x += widths[i], i++)
+                    {
+                        GridEXCell cell = row.Cells[columns[i].Index];
+                        var bounds = new RectangleF(x, y, widths[i], h);
+                        g.DrawRectangle(Pens.LightGray, bounds.X, bounds.Y, bounds.Width, bounds.Height);
+                        Image image = GridEX.CellImage(cell);
+                        float left = bounds.X + 1;
+                        if (image != null && columns[i].Kind != ColumnKind.CheckBox)
+                        {
+                            float side = Math.Min(h - 2, image.Height);
+                            g.DrawImage(image, left, y + 1, side * image.Width / image.Height, side);
+                            left += side * image.Width / image.Height + 2;
+                        }
+                        if (columns[i].Kind == ColumnKind.Image) continue;
+                        string text = columns[i].Kind == ColumnKind.CheckBox ? (GridEX.IsChecked(cell) ? "X" : "") : cell.Text;
+                        g.DrawString(text, font, Brushes.Black, new RectangleF(left, y, bounds.Right - left, h), format);
+                    }
+                }
+            }
+            e.HasMorePages = nextLine < lines.Count;
+        }
+    }
+}
