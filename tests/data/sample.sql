@@ -10,7 +10,7 @@ INSERT INTO Funcionarios VALUES (10, 'Carlos Souza');
 INSERT INTO Funcionarios VALUES (11, 'Ana Lima');
 
 -- Row 1: base64 of the XML of DadosLawoffice (service at this machine).
-INSERT INTO Parametros VALUES (1, 'PD94bWwgdmVyc2lvbj0iMS4wIj8+CjxEYWRvc0xhd29mZmljZSB4bWxuczp4c2k9Imh0dHA6Ly93d3cudzMub3JnLzIwMDEvWE1MU2NoZW1hLWluc3RhbmNlIiB4bWxuczp4c2Q9Imh0dHA6Ly93d3cudzMub3JnLzIwMDEvWE1MU2NoZW1hIj4KICA8QVNQPmZhbHNlPC9BU1A+CiAgPEVzY3JpdG9yaW8+ZGVtbzwvRXNjcml0b3Jpbz4KICA8UGFzc3dvcmQ+ZGVtbzwvUGFzc3dvcmQ+CiAgPFVzdWFyaW8+YWRtaW48L1VzdWFyaW8+CiAgPG1Vcmw+aHR0cDovLzEyNy4wLjAuMTo4MDgwLzwvbVVybD4KPC9EYWRvc0xhd29mZmljZT4=');
+INSERT INTO Parametros VALUES (1, 'PD94bWwgdmVyc2lvbj0iMS4wIj8+CjxEYWRvc0xhd29mZmljZSB4bWxuczp4c2k9Imh0dHA6Ly93d3cudzMub3JnLzIwMDEvWE1MU2NoZW1hLWluc3RhbmNlIiB4bWxuczp4c2Q9Imh0dHA6Ly93d3cudzMub3JnLzIwMDEvWE1MU2NoZW1hIj4KICA8QVNQPmZhbHNlPC9BU1A+CiAgPEVzY3JpdG9yaW8+RVNDUklUT1JJTzwvRXNjcml0b3Jpbz4KICA8UGFzc3dvcmQ+bWlncmFkb3I8L1Bhc3N3b3JkPgogIDxVc3VhcmlvPm1pZ3JhZG9yPC9Vc3VhcmlvPgogIDxtVXJsPmh0dHA6Ly8xMjcuMC4wLjE6ODA5MC88L21Vcmw+CjwvRGFkb3NMYXdvZmZpY2U+');
 
 INSERT INTO Areas VALUES (1, 'Cível');
 INSERT INTO Areas VALUES (2, 'Trabalhista');
