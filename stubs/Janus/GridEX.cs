@@ -156,9 +156,10 @@ namespace Janus.Windows.GridEX
             Arrange(null);
             foreach (GridEXRow row in records) FormattingRow?.Invoke(this, new RowLoadEventArgs(row));
             FitColumns();
+            bool hadRow = current >= 0;
             current = -1;
             if (lines.Count > 0) Select(0, false, false);
-            else SelectionChanged?.Invoke(this, EventArgs.Empty);
+            else if (hadRow) SelectionChanged?.Invoke(this, EventArgs.Empty);
         }
 
         /// <summary>Sorts, groups and lays the rows out in lines, keeping the given row current.</summary>

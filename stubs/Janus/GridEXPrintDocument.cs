@@ -29,7 +29,7 @@ namespace Janus.Windows.GridEX
             base.OnPrintPage(e);
             Graphics g = e.Graphics;
             Rectangle area = e.MarginBounds;
-            List<GridEXColumn> columns = GridEX.Columns.Where(c => c.Kind != ColumnKind.Selector).ToList();
+            List<GridEXColumn> columns = GridEX.Columns.Where(c => c.Kind != ColumnKind.Selector && c.Kind != ColumnKind.Link).ToList();
             List<GridEXRow> lines = GridEX.AllLines();
             float scale = Math.Min(1f, area.Width / (float)Math.Max(1, columns.Sum(c => Math.Max(c.Width, 16))));
             float[] widths = columns.Select(c => Math.Max(c.Width, 16) * scale).ToArray();

@@ -60,7 +60,8 @@ namespace System.Data.OleDb
             {
                 sqlite.Open();
                 // Two connections (cn and cnAux) share the file: one waits while the other writes.
-                using (var pragma = new SqliteCommand("PRAGMA busy_timeout = 10000;", sqlite))
+                // Reading the catalogue makes a file that is no database fail here, as in Jet.
+                using (var pragma = new SqliteCommand("PRAGMA busy_timeout = 10000; SELECT COUNT(*) FROM sqlite_master;", sqlite))
                     pragma.ExecuteNonQuery();
             }
             catch (SqliteException e)
