@@ -17,28 +17,17 @@ namespace Migracao.Tests
     // staging/schema.sql and filled with tests/data/sample.sql.
     public class DataAccessTests : IDisposable
     {
-        readonly string file = Path.Combine(Path.GetTempPath(), "staging-" + Guid.NewGuid().ToString("N") + ".db");
-        readonly ConnectInfo ci = new ConnectInfo();
+        readonly Staging staging = new Staging();
         readonly Migracao.DataAccess.DataAccess data;
 
         public DataAccessTests()
         {
-            using (var sqlite = new SqliteConnection("Data Source=" + file + ";Version=3"))
-            {
-                sqlite.Open();
-                foreach (var script in new[] { "staging/schema.sql", "data/sample.sql" })
-                    using (var cmd = new SqliteCommand(File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, script)), sqlite))
-                        cmd.ExecuteNonQuery();
-            }
-            ci.cn = new OleDbConnection("Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + file);
-            ci.cn.Open();
-            data = new Migracao.DataAccess.DataAccess(ci);
+            data = new Migracao.DataAccess.DataAccess(staging.Ci);
         }
 
         public void Dispose()
         {
-            ci.cn.Close();
-            File.Delete(file);
+            staging.Dispose();
         }
 
         public class Duplicado
@@ -149,8 +138,8 @@ namespace Migracao.Tests
         public void MissingDatabaseOrTable_Fails()
         {
             // Program reports an OleDbException when the chosen file does not exist, and no file is made.
-            Assert.Throws<OleDbException>(() => new OleDbConnection("Data Source=" + file + ".mdb").Open());
-            Assert.False(File.Exists(file + ".mdb"));
+            Assert.Throws<OleDbException>(() => new OleDbConnection("Data Source=" + staging.File + ".mdb").Open());
+            Assert.False(File.Exists(staging.File + ".mdb"));
             // ReturnDataReader hands on an engine error inside an exception with the user's message.
             var erro = Assert.Throws<Exception>(() => data.ReturnDataTable("SELECT * FROM SemTabela"));
             Assert.IsType<OleDbException>(erro.InnerException);

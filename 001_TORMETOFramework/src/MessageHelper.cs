@@ -4,7 +4,7 @@ using System.Reflection;
 namespace TORMETO.Framework
 {
     /// <summary>
-    /// Turns service records into the program's derived classes that add columns for the grids.
+    /// Copies objects of a base class into new instances of a class derived from it.
     /// </summary>
     public static class MessageHelper
     {
