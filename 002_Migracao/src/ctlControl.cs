@@ -356,7 +356,7 @@ namespace Migracao
                 grdCompromisso.DataSource = null;
             }
 
-            // nrTipo 3 rows feed the Prazo tab and nrTipo 2 rows feed the Publicação tab. The two
+            // nrTipo 3 rows feed the Prazo tab and nrTipo 4 rows feed the Publicação tab. The two
             // queries differ only in this filter.
             sql = "Select idPrazoPublicacao, dsAssunto, dtDataTermino, dsDescricao from PrazoPublicacao where idProcesso = @idProcesso and nrTipo = 3";
 
@@ -381,7 +381,7 @@ namespace Migracao
                 grdPrazo.DataSource = null;
             }
 
-            sql = "Select idPrazoPublicacao, dsAssunto, dtDataTermino, dsDescricao from PrazoPublicacao where idProcesso = @idProcesso and nrTipo = 2";
+            sql = "Select idPrazoPublicacao, dsAssunto, dtDataTermino, dsDescricao from PrazoPublicacao where idProcesso = @idProcesso and nrTipo = 4";
 
             dt = null;
 

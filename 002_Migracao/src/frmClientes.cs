@@ -1257,10 +1257,10 @@ namespace Migracao
 
         private void ExportarClientes()
         {
-            frmJobGeneric.ExecuteJob(ExportarClientesInterno, false);
+            frmJobGeneric.ExecuteJobAsync(ExportarClientesInterno).GetAwaiter().GetResult();
         }
 
-        private async void ExportarClientesInterno(frmJobGeneric jobInstance)
+        private async Task ExportarClientesInterno(frmJobGeneric jobInstance)
         {
             List<MClienteMigracao> clientes = await PrepararExportacaoDeClientes(jobInstance);
             if (clientes == null)
@@ -1771,7 +1771,7 @@ namespace Migracao
                 dsRG = SafeConvert.ToString(row["ClienteRgIE"], null),
                 nrDiaFatura = retornaDiaFatura(row["ClienteDiaFatura"].ToString()),
                 dsCodigoOriginal = SafeConvert.ToString(row["cdg_original"], null),
-                nrTipoCliente = SafeConvert.ToString(row["ClienteTipoPessoa"], null).Equals("2") ? TipoCliente.PessoaJuridica : TipoCliente.PessoaFisica
+                nrTipoCliente = "2".Equals(SafeConvert.ToString(row["ClienteTipoPessoa"], null)) ? TipoCliente.PessoaJuridica : TipoCliente.PessoaFisica
             };
 
             // An empty or null document leaves dsCPFCNPJ unset, and validation skips the CPF/CNPJ

@@ -2156,7 +2156,7 @@ namespace Migracao
             uiStatusBarPanel2.Text = "Processos:";
             uiStatusBarPanel2.Width = 679;
             uiStatusBarPanel3.BorderColor = System.Drawing.Color.Empty;
-            uiStatusBarPanel3.Key = "Progress";
+            uiStatusBarPanel3.Key = "progress";
             uiStatusBarPanel3.PanelType = Janus.Windows.UI.StatusBar.StatusBarPanelType.ProgressBar;
             uiStatusBarPanel3.ProgressBarValue = 0;
             uiStatusBarPanel3.Width = 300;

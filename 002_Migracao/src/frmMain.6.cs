@@ -91,6 +91,7 @@ namespace Migracao
          if (e.Command.Key == "atribPartes")
          {
             Janus.Windows.GridEX.GridEXRow[] rows = retornaProcessosSelecionados(false);
+            if (rows == null) return;//seleção com processo já migrado: o aviso já foi mostrado
             if (rows.Length < 1)//caso nenhum processo tenha sido selecionado
             {
                MessageBox.Show("Selecione um processo.", "Warning", MessageBoxButtons.OK);
@@ -126,6 +127,7 @@ namespace Migracao
          if (e.Command.Key == "atribRespo")
          {
             Janus.Windows.GridEX.GridEXRow[] rows = retornaProcessosSelecionados(false);
+            if (rows == null) return;//seleção com processo já migrado: o aviso já foi mostrado
             if (rows.Length != 0)//caso algum processo tenha sido selecionado
             {
                if (int.Parse(rows[0].Cells["cdProcesso"].Text) == 0)//se o processo escolhido ainda não tiver sido exportado
@@ -355,6 +357,7 @@ namespace Migracao
          if (e.Command.Key == "cmdAtribuirNatureza")
          {
             Janus.Windows.GridEX.GridEXRow[] rows = retornaProcessosSelecionados(false);
+            if (rows == null) return;//seleção com processo já migrado: o aviso já foi mostrado
 
             if (rows.Length != 0)//se algum item tiver sido selecionado
             {
@@ -449,6 +452,7 @@ namespace Migracao
             int idPasta = 0;
             
             Janus.Windows.GridEX.GridEXRow[] rows = retornaProcessosSelecionados(false);
+            if (rows == null) return;//seleção com processo já migrado: o aviso já foi mostrado
             if (rows.Length < 1)//se nenhum processo tiver sido selecionado exibe aviso
             {
                MessageBox.Show("Selecione pelo menos um processo.", "Warning", MessageBoxButtons.OK);
@@ -533,6 +537,7 @@ namespace Migracao
             try
             {
                Janus.Windows.GridEX.GridEXRow[] rows = retornaProcessosSelecionados(false);
+               if (rows == null) return;//seleção com processo já migrado: o aviso já foi mostrado
                if (rows.Length != 0)//caso 1 ou mais registros tenham sido selecionados
                {
                   new frmArea(ref areaId, ref areaNome , Connect);
@@ -602,6 +607,7 @@ namespace Migracao
          if (e.Command.Key == "atribProcessoUsuario")
          {
             Janus.Windows.GridEX.GridEXRow[] rows = retornaProcessosSelecionados(false);
+            if (rows == null) return;//seleção com processo já migrado: o aviso já foi mostrado
             if (rows.Length < 1)//se a seleção for vazia
             {
                MessageBox.Show("Selecione pelo menos um processo.", "Warning", MessageBoxButtons.OK);
@@ -644,6 +650,7 @@ namespace Migracao
          if (e.Command.Key == "atribCliente")
          {
             Janus.Windows.GridEX.GridEXRow[] rows = retornaProcessosSelecionados(false);
+            if (rows == null) return;//seleção com processo já migrado: o aviso já foi mostrado
 
             if (rows.Length < 1)
             {

@@ -129,7 +129,7 @@ namespace Migracao
                 strSQL += "	dsForoTemporario,";
                 strSQL += "	(SELECT count(*) FROM Responsaveis WHERE ProcessoID = Processos.ProcessoId) as sitResponsavel,";
                 strSQL += "	dsNatureza, idProcessoPai, ClasseProcesso.cdClasseProcesso, dsClasseProcesso, ";
-                strSQL += "	 INaturezaProcesso,  IResponsavelProcesso, area_original, dtEncerramento, cdg_original_processo, ";
+                strSQL += "	 INaturezaProcesso, ProcessoFase, IResponsavelProcesso, area_original, dtEncerramento, cdg_original_processo, ";
                 strSQL += "	 dsCustom1, dsCustom2, dsCustom3 ";
                 strSQL += ", ProcessoContrato";
                 strSQL += " FROM (((((((Processos LEFT JOIN Pastas ON Processos.PastaId = Pastas.PastaId) ";
@@ -176,7 +176,7 @@ namespace Migracao
                 strSQL += "	dsForoTemporario,";
                 strSQL += "	(SELECT count(*) FROM Responsaveis WHERE ProcessoID = Processos.ProcessoId) as sitResponsavel,";
                 strSQL += "	dsNatureza, idProcessoPai, ClasseProcesso.cdClasseProcesso, dsClasseProcesso ,";
-                strSQL += "	 INaturezaProcesso,  IResponsavelProcesso, area_original, dtEncerramento, cdg_original_processo, ";
+                strSQL += "	 INaturezaProcesso, ProcessoFase, IResponsavelProcesso, area_original, dtEncerramento, cdg_original_processo, ";
                 strSQL += "	 dsCustom1, dsCustom2, dsCustom3 ";
                 strSQL += "	,ProcessoContrato";
                 strSQL += " FROM	(((((((Processos	LEFT JOIN Pastas ON	Processos.PastaId =	Pastas.PastaId)	";
@@ -222,7 +222,7 @@ namespace Migracao
                 strSQL += "	dsForoTemporario,";
                 strSQL += "	(SELECT count(*) FROM Responsaveis WHERE ProcessoID = Processos.ProcessoId) as sitResponsavel,";
                 strSQL += "	dsNatureza, idProcessoPai, ClasseProcesso.cdClasseProcesso, dsClasseProcesso, ";
-                strSQL += "	 INaturezaProcesso,  IResponsavelProcesso, area_original, dtEncerramento, cdg_original_processo, ";
+                strSQL += "	 INaturezaProcesso, ProcessoFase, IResponsavelProcesso, area_original, dtEncerramento, cdg_original_processo, ";
                 strSQL += "	 dsCustom1, dsCustom2, dsCustom3 ";
                 strSQL += "	,ProcessoContrato";
                 strSQL += " FROM ((((((Processos LEFT JOIN Pastas ON Processos.PastaId = Pastas.PastaId) ";
@@ -267,7 +267,7 @@ namespace Migracao
                 strSQL += "	dsForoTemporario,";
                 strSQL += "	(SELECT count(*) FROM Responsaveis WHERE ProcessoID = Processos.ProcessoId) as sitResponsavel,";
                 strSQL += "	dsNatureza, idProcessoPai, ClasseProcesso.cdClasseProcesso, dsClasseProcesso, ";
-                strSQL += "	 INaturezaProcesso,  IResponsavelProcesso, area_original, dtEncerramento, cdg_original_processo, ";
+                strSQL += "	 INaturezaProcesso, ProcessoFase, IResponsavelProcesso, area_original, dtEncerramento, cdg_original_processo, ";
                 strSQL += "	 dsCustom1, dsCustom2, dsCustom3 ";
                 strSQL += "	,ProcessoContrato";
                 strSQL += " FROM ((((((Processos LEFT JOIN Pastas ON Processos.PastaId = Pastas.PastaId) ";
@@ -310,7 +310,7 @@ namespace Migracao
                 strSQL += "	dsForoTemporario,";
                 strSQL += "	(SELECT count(*) FROM Responsaveis WHERE ProcessoID = Processos.ProcessoId) as sitResponsavel,";
                 strSQL += "	ProcessoNatureza.dsNatureza, idProcessoPai, ClasseProcesso.cdClasseProcesso, dsClasseProcesso, ";
-                strSQL += "	 INaturezaProcesso,  IResponsavelProcesso, area_original, dtEncerramento, cdg_original_processo, ";
+                strSQL += "	 INaturezaProcesso, ProcessoFase, IResponsavelProcesso, area_original, dtEncerramento, cdg_original_processo, ";
                 strSQL += "	 dsCustom1, dsCustom2, dsCustom3 ";
                 strSQL += "	,ProcessoContrato";
                 strSQL += " FROM (((((((Processos	LEFT JOIN Pastas ON	Processos.PastaId =	Pastas.PastaId)	";
@@ -352,7 +352,7 @@ namespace Migracao
                 strSQL += "	dsForoTemporario,";
                 strSQL += "	(SELECT count(*) FROM Responsaveis WHERE ProcessoID = Processos.ProcessoId) as sitResponsavel,";
                 strSQL += "	dsNatureza, idProcessoPai, ClasseProcesso.cdClasseProcesso, dsClasseProcesso ,";
-                strSQL += "	 INaturezaProcesso,  IResponsavelProcesso, area_original, dtEncerramento, cdg_original_processo, ";
+                strSQL += "	 INaturezaProcesso, ProcessoFase, IResponsavelProcesso, area_original, dtEncerramento, cdg_original_processo, ";
                 strSQL += "	 dsCustom1, dsCustom2, dsCustom3 ";
                 strSQL += "	,ProcessoContrato";
                 strSQL += " FROM ((((((Processos LEFT JOIN Pastas ON Processos.PastaId = Pastas.PastaId) ";
@@ -404,9 +404,7 @@ namespace Migracao
                         // The reader is read by position. Every index below depends on the order
                         // of the SELECT list. Adding or removing a column in one branch moves
                         // every later index for that branch only, so the seven queries have to
-                        // keep the same order. The status 0 query also selects ProcessoFase after
-                        // INaturezaProcesso, so from index 28 on its positions are one further
-                        // along than in the other branches.
+                        // keep the same order (ProcessoFase at 28, ProcessoContrato at 36).
                         dt.Rows.Add(
                                    c.GetInt32Value(0),
                                    c.GetInt32Value(2),

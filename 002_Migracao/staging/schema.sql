@@ -274,11 +274,9 @@ CREATE TABLE ParteAdvogado (
   dsOAB TEXT COLLATE NOCASE
 );
 
--- cdParte here and in ParteAdvogadoTelefone is only named by the party delete (ctrlGridPartes).
 CREATE TABLE ParteAdvogadoEndereco (
   cdEnderecoAdvogado INTEGER PRIMARY KEY AUTOINCREMENT,
   cdAdvogadoParte INT,
-  cdParte INT,
   dsLogradouro TEXT COLLATE NOCASE,
   dsNumero TEXT COLLATE NOCASE,
   dsComplemento TEXT COLLATE NOCASE,
@@ -292,7 +290,6 @@ CREATE TABLE ParteAdvogadoEndereco (
 CREATE TABLE ParteAdvogadoTelefone (
   cdTelefoneAdvogadoParte INTEGER PRIMARY KEY AUTOINCREMENT,
   cdAdvogadoParte INT,
-  cdParte INT,
   nrTipo INT,
   nrDDD TEXT COLLATE NOCASE,
   nrTelefone TEXT COLLATE NOCASE,

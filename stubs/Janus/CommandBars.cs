@@ -352,7 +352,8 @@ namespace Janus.Windows.UI.CommandBars
             if (!(item is ToolStripMenuItem)) item.DisplayStyle = item.Image != null ? ToolStripItemDisplayStyle.ImageAndText : ToolStripItemDisplayStyle.Text;
         }
 
-        internal void RefreshItems() { RefreshItems(strip.Items); }
+        /// <summary>Relaid out after: Mono's strip does not move its items when one is shown or hidden.</summary>
+        internal void RefreshItems() { RefreshItems(strip.Items); strip.PerformLayout(); }
 
         private void RefreshItems(ToolStripItemCollection items)
         {

@@ -139,6 +139,7 @@ namespace Janus.Windows.GridEX
 
         private void Bind()
         {
+            bool hadRow = current >= 0;
             PropertyDescriptorCollection properties = dataSource == null ? null : ListBindingHelper.GetListItemProperties(dataSource);
             columns = layout?.ReadColumns(out groupBy) ?? new List<GridEXColumn>();
             if (columns.Count == 0)
@@ -156,7 +157,6 @@ namespace Janus.Windows.GridEX
             Arrange(null);
             foreach (GridEXRow row in records) FormattingRow?.Invoke(this, new RowLoadEventArgs(row));
             FitColumns();
-            bool hadRow = current >= 0;
             current = -1;
             if (lines.Count > 0) Select(0, false, false);
             else if (hadRow) SelectionChanged?.Invoke(this, EventArgs.Empty);

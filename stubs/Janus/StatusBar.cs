@@ -55,6 +55,7 @@ namespace Janus.Windows.UI.StatusBar
     {
         private ToolStripItem item;
         private Control control;
+        private Label textLabel;
         private string text;
         private int width = 100, min, max = 100, value;
         private StatusBarPanelAutoSize autoSize = StatusBarPanelAutoSize.None;
@@ -75,7 +76,7 @@ namespace Janus.Windows.UI.StatusBar
         public int ProgressBarMaxValue { get { return max; } set { max = value; Apply(); } }
         public int ProgressBarValue { get { return value; } set { this.value = value; Apply(); } }
 
-        /// <summary>A control shown in the panel in place of its text.</summary>
+        /// <summary>A control shown in the panel, at the right of its text.</summary>
         public Control Control
         {
             get { return control; }
@@ -91,7 +92,14 @@ namespace Janus.Windows.UI.StatusBar
 
         internal ToolStripItem CreateItem()
         {
-            if (control != null) item = new ToolStripControlHost(control);
+            if (control != null)
+            {
+                var box = new Panel { Height = control.Height };
+                box.Controls.Add(textLabel = new Label { Dock = DockStyle.Fill, TextAlign = ContentAlignment.MiddleLeft });
+                control.Dock = DockStyle.Right;
+                box.Controls.Add(control);
+                item = new ToolStripControlHost(box);
+            }
             else if (PanelType == StatusBarPanelType.ProgressBar) item = new ToolStripProgressBar();
             else item = new ToolStripStatusLabel { TextAlign = ContentAlignment.MiddleLeft };
             item.DoubleClickEnabled = true;
@@ -110,6 +118,7 @@ namespace Janus.Windows.UI.StatusBar
                 label.Spring = autoSize == StatusBarPanelAutoSize.Spring;
                 label.Text = text;
             }
+            if (textLabel != null) textLabel.Text = text;
             if (item is ToolStripProgressBar progress)
             {
                 progress.Minimum = min;

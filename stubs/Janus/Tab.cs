@@ -64,6 +64,29 @@ namespace Janus.Windows.UI.Tab
             if (!initializing) SelectedTabChanged?.Invoke(this, new TabEventArgs());
         }
 
+        /// <summary>A control added straight to the tab control (not a page) is shown on a page of its own.</summary>
+        protected override Control.ControlCollection CreateControlsInstance() { return new UITabControls(this); }
+
+        private class UITabControls : TabControl.ControlCollection
+        {
+            public UITabControls(UITab owner) : base(owner) { }
+
+            public override void Add(Control value)
+            {
+                if (!(value is TabPage)) { var page = new UITabPage(); page.Controls.Add(value); value = page; }
+                base.Add(value);
+            }
+        }
+
+        /// <summary>Mono's legacy auto-scaling (AutoScaleBaseSize) resizes the pages before it scales their
+        /// controls, so anchored controls would move twice: the pages are laid out once, after.</summary>
+        protected override void ScaleCore(float dx, float dy)
+        {
+            foreach (Control page in Controls) page.SuspendLayout();
+            base.ScaleCore(dx, dy);
+            foreach (Control page in Controls) page.ResumeLayout();
+        }
+
         public void BeginInit() { initializing = true; }
         public void EndInit() { initializing = false; }
     }

@@ -1,6 +1,6 @@
 // Stand-in for the migration web service (MigradorService.asmx) of the case-management server: the program's
-// own contract MigradorServiceSoap over an in-memory store. Users, offices, areas, employees, ritos, countries
-// and clients come from seed.txt; Logon opens a session that every other operation needs; each Inclui* stores
+// own contract MigradorServiceSoap over an in-memory store. Users, offices, areas, employees, ritos, countries,
+// clients and cases already migrated come from seed.txt; Logon opens a session that every other operation needs; each Inclui* stores
 // what it is sent under a new id (> 0) and each Lista* returns what the store holds. Operations the program
 // never calls throw NotSupportedException. Part of stubs/MigradorServer.
 using System;
@@ -45,6 +45,8 @@ namespace MigradorServer
             paises = seed.Registros("pais").Select(r => new MPais { cdPais = int.Parse(r[1]), dsPais = r[2], flDefault = bool.Parse(r[3]) }).ToList();
             foreach (var r in seed.Registros("cliente"))
                 NovoCliente(new MClienteMigracao { dsNome = r[1], dsApelido = r[2], dsCPFCNPJ = r[3], nrTipoCliente = (TipoCliente)Enum.Parse(typeof(TipoCliente), r[4]), dsEmail = r[5] });
+            foreach (var r in seed.Registros("processo"))
+                processos.Add(int.Parse(r[1]), new MProcessoMigracao { cdProcesso = int.Parse(r[1]), dsTitulo = r[2], dsNumeroExterno = r[3], dsObservacao = r[4] });
         }
 
         int NovoId()

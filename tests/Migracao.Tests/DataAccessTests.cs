@@ -102,8 +102,8 @@ namespace Migracao.Tests
             data.ExecuteNonQuery(new[]
             {
                 "DELETE FROM ProcessoParteDadoFuncional WHERE cdParte = @cdParte and cdProcesso = @cdProcesso",
-                "DELETE FROM ParteAdvogadoEndereco WHERE cdParte = @cdParte",
-                "DELETE FROM ParteAdvogadoTelefone WHERE cdParte = @cdParte",
+                "DELETE FROM ParteAdvogadoEndereco WHERE cdAdvogadoParte IN (SELECT cdAdvogadoParte FROM ParteAdvogado WHERE cdParte = @cdParte)",
+                "DELETE FROM ParteAdvogadoTelefone WHERE cdAdvogadoParte IN (SELECT cdAdvogadoParte FROM ParteAdvogado WHERE cdParte = @cdParte)",
                 "DELETE FROM ParteAdvogado WHERE cdParte = @cdParte",
                 "DELETE FROM ParteTelefone WHERE cdParte = @cdParte",
                 "DELETE FROM ParteEndereco WHERE cdParte = @cdParte",

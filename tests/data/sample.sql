@@ -89,11 +89,11 @@ VALUES (3, 2, 1, 'CC-200', '2015-01-05 00:00:00', '2021-03-31 00:00:00', 'Vended
 INSERT INTO PartePapel (dsPartePapel, nrRamoJudicial, cdEscritorio) VALUES ('Autor', 3, 1);
 INSERT INTO PartePapel (dsPartePapel, nrRamoJudicial, cdEscritorio) VALUES ('Réu', 3, 1);
 
--- Agenda of case 1 (PrazoPublicacao.nrTipo: 1 deadline, 2 publication).
+-- Agenda of case 1 (PrazoPublicacao.nrTipo: 3 deadline, 4 publication, as HelperUtil.retornaTipoDeCompromisso maps them).
 INSERT INTO AtividadeExterna (idProcesso, dsAssunto, dsDescricao, dtData, dtDataLimite, cdExecutor, nrLembreteQuantidade, dsLembreteTempo) VALUES (1, 'Cópia dos autos', 'Retirar cópia no cartório', '2020-07-01 09:00:00', '2020-07-05 18:00:00', 10, 1, 'Dia');
 INSERT INTO Audiencia (idProcesso, dsAssunto, dsDescricao, dtData, cdExecutor, nrLembreteQuantidade, dsLembreteTempo) VALUES (1, 'Audiência de conciliação', 'Sala 3', '2020-08-10 14:00:00', 10, 2, 'Dia');
-INSERT INTO PrazoPublicacao (idProcesso, nrTipo, dsAssunto, dsDescricao, dtDataTermino, cdExecutor, LembreteTempo, LembreteUnidade) VALUES (1, 1, 'Contestação', 'Prazo de 15 dias', '2020-07-01 00:00:00', 11, '2', 'Dia');
-INSERT INTO PrazoPublicacao (idProcesso, nrTipo, dsAssunto, dsDescricao, dtDataTermino, cdExecutor) VALUES (1, 2, 'Publicação DJE', 'Intimação para réplica', '2020-09-01 00:00:00', 11);
+INSERT INTO PrazoPublicacao (idProcesso, nrTipo, dsAssunto, dsDescricao, dtDataTermino, cdExecutor, LembreteTempo, LembreteUnidade) VALUES (1, 3, 'Contestação', 'Prazo de 15 dias', '2020-07-01 00:00:00', 11, '5', 'Dia(s)');
+INSERT INTO PrazoPublicacao (idProcesso, nrTipo, dsAssunto, dsDescricao, dtDataTermino, cdExecutor) VALUES (1, 4, 'Publicação DJE', 'Intimação para réplica', '2020-09-01 00:00:00', 11);
 INSERT INTO Compromisso (idProcesso, dsAssunto, dsDescricao, dtData, hrInicio, hrFim, cdExecutor, dsLocal, nrTipo, inConfidencial, nrLembreteQuantidade, dsLembreteTempo) VALUES (1, 'Reunião com cliente', 'Estratégia do caso', '2020-07-20 00:00:00', '2020-07-20 10:00:00', '2020-07-20 11:00:00', 10, 'Escritório', 1, -1, 1, 'Hora');
 INSERT INTO Compromisso (idProcesso, dsAssunto, dsDescricao, dtData, hrInicio, hrFim, cdExecutor, dsLocal, nrTipo, inConfidencial) VALUES (NULL, 'Reunião interna', 'Planejamento mensal', '2020-07-22 00:00:00', '2020-07-22 15:00:00', '2020-07-22 16:00:00', 11, 'Sala 1', 2, 0);
 

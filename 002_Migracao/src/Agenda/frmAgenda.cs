@@ -105,7 +105,7 @@ namespace Migracao.Agenda
             // Save handler shared by the external-activity and hearing modes, since both use the
             // same tab. The deadline checks below run only in AtividadeExterna mode, where the
             // deadline control is visible.
-            if (_idProcesso == int.MinValue && _idAtividadeExterna == int.MinValue)
+            if (_idProcesso == int.MinValue && _idAtividadeExterna == int.MinValue && _idAudiencia == int.MinValue)
             {
                 MessageBox.Show("Processo inválido.", "Migrador - Warning", MessageBoxButtons.OK);
                 return;
@@ -423,8 +423,10 @@ namespace Migracao.Agenda
                     return;
                 }
             }
+            // nrTipo is stored in the numbering HelperUtil.retornaTipoDeCompromisso sends to the
+            // server and the detail panel lists: 3 = prazo, 4 = publicação.
             if (_idPrazoPublicacao == int.MinValue)
-                insertPrazoPublicacao((int)this._tipoAgenda);
+                insertPrazoPublicacao(this._tipoAgenda == HelperUtil.TipoDeAgenda.Prazo ? 3 : 4);
             else
                 updatePrazoPublicacao((int)this._tipoAgenda);
 

@@ -143,7 +143,7 @@ namespace Migracao.CamposComplementares
                         CarregarTabelaAccessDadosComplementares(lDCParaIncluir.ToArray());
                     }
 
-                    return false;
+                    return true;
                 }
                 catch (Exception exc)
                 {

@@ -282,14 +282,14 @@ namespace Migracao.PartesProcesso
 
                 // Only the first two phones fit on screen. Rows come ordered by cdTelefoneParte,
                 // so the two lowest keys fill slots 1 and 2 and any others are not shown.
-                cmbTelTipo1.SelectedValue = Convert.ToInt32(dtRetorno.Rows[0]["nrTipo"]);
+                cmbTelTipo1.SelectedValue = dtRetorno.Rows[0]["nrTipo"];
                 txtTelDDD1.Text = dtRetorno.Rows[0]["nrDDD"].ToString();
                 txtTelNumero1.Text = dtRetorno.Rows[0]["nrTelefone"].ToString();
                 txtTelRamal1.Text = dtRetorno.Rows[0]["nrExtensao"].ToString();
 
             if ((dtRetorno.Rows.Count > 1))
             {
-                cmbTelTipo2.SelectedValue = Convert.ToInt32(dtRetorno.Rows[1]["nrTipo"]);
+                cmbTelTipo2.SelectedValue = dtRetorno.Rows[1]["nrTipo"];
                 txtTelDDD2.Text = dtRetorno.Rows[1]["nrDDD"].ToString();
                 txtTelNumero2.Text = dtRetorno.Rows[1]["nrTelefone"].ToString();
                 txtTelRamal2.Text = dtRetorno.Rows[1]["nrExtensao"].ToString();
@@ -372,7 +372,7 @@ namespace Migracao.PartesProcesso
                 // returned.
                 strSelect = @"SELECT ParteAdvogadoEndereco.cdEnderecoAdvogado, ParteAdvogadoEndereco.dsLogradouro, 
                                 ParteAdvogadoEndereco.dsNumero, ParteAdvogadoEndereco.dsComplemento, 
-                                ParteAdvogadoEndereco.dsComplemento, ParteAdvogadoEndereco.dsBairro,
+                                ParteAdvogadoEndereco.dsBairro,
                                 ParteAdvogadoEndereco.dsCidade, ParteAdvogadoEndereco.dsEstado, ParteAdvogadoEndereco.dsCEP, 
                                 ParteAdvogadoEndereco.nrTipo
                             FROM ParteAdvogadoEndereco
@@ -380,7 +380,7 @@ namespace Migracao.PartesProcesso
 
                 dtDetalhe = data.ReturnDataTable(strSelect, arParms);
 
-                cmbTipoEnderecoAdvogado.SelectedValue = Convert.ToInt32(dtDetalhe.Rows[0]["nrTipo"]);
+                cmbTipoEnderecoAdvogado.SelectedValue = dtDetalhe.Rows[0]["nrTipo"];
                 txtLogradouroAdvogado.Text = dtDetalhe.Rows[0]["dsLogradouro"].ToString();
                 txtNumeroLogradouroAdvogado.Text = dtDetalhe.Rows[0]["dsNumero"].ToString();
                 txtComplementoAdvogado.Text = dtDetalhe.Rows[0]["dsComplemento"].ToString();
@@ -412,14 +412,14 @@ namespace Migracao.PartesProcesso
 
 
 
-                cmbTipoTelefone1Advogado.SelectedValue = Convert.ToInt32(dtDetalhe.Rows[0]["nrTipo"]);
+                cmbTipoTelefone1Advogado.SelectedValue = dtDetalhe.Rows[0]["nrTipo"];
                 txtDDD1Advogado.Text = dtDetalhe.Rows[0]["nrDDD"].ToString();
                 txtNumeroTelefone1Advogado.Text = dtDetalhe.Rows[0]["nrTelefone"].ToString();
                 txtRamal1Advogado.Text = dtDetalhe.Rows[0]["nrExtensao"].ToString();
 
                 if ((dtDetalhe.Rows.Count > 1))
                 {
-                    cmbTipoTelefone2Advogado.SelectedValue = Convert.ToInt32(dtDetalhe.Rows[1]["nrTipo"]);
+                    cmbTipoTelefone2Advogado.SelectedValue = dtDetalhe.Rows[1]["nrTipo"];
                     txtDDD2Advogado.Text = dtDetalhe.Rows[1]["nrDDD"].ToString();
                     txtNumeroTelefone2Advogado.Text = dtDetalhe.Rows[1]["nrTelefone"].ToString();
                     txtRamal2Advogado.Text = dtDetalhe.Rows[1]["nrExtensao"].ToString();

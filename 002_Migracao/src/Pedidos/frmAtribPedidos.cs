@@ -91,24 +91,26 @@ namespace Migracao.Pedidos
         {
             // Each claim type costs one COUNT query plus one INSERT or UPDATE, and the count
             // decides which.
-            const string queryCount = @"SELECT COUNT(*) FROM PEDIDOS WHERE idPedido = @idPedido";
+            // The server's code goes to cdPedido, the column the export reads as the server's code;
+            // idPedido stays the local key.
+            const string queryCount = @"SELECT COUNT(*) FROM PEDIDOS WHERE cdPedido = @cdPedido";
 
-            const string queryInsert = @"INSERT INTO PEDIDOS (dsPedido, idPedido) VALUES (@dsPedido, @idPedido)";
+            const string queryInsert = @"INSERT INTO PEDIDOS (dsPedido, cdPedido) VALUES (@dsPedido, @cdPedido)";
 
-            const string queryUpdate = @"UPDATE PEDIDOS SET dsPedido = @dsPedido WHERE idPedido = @idPedido";
+            const string queryUpdate = @"UPDATE PEDIDOS SET dsPedido = @dsPedido WHERE cdPedido = @cdPedido";
 
-            // OLE DB binds these parameters by position, not by name. The order dsPedido, idPedido
+            // OLE DB binds these parameters by position, not by name. The order dsPedido, cdPedido
             // matches both the INSERT column list and the UPDATE, so one array serves both
             // statements. If either SQL text is reordered, this array must follow.
             var parametrosInsert = new[]
                                 { 
                                     new OleDbParameter("@dsPedido", DBNull.Value),                                
-                                    new OleDbParameter("@idPedido", DBNull.Value)                                
+                                    new OleDbParameter("@cdPedido", DBNull.Value)                                
                                 };
 
             var paramQueryCount = new[]
                                 { 
-                                    new OleDbParameter("@idPedido", DBNull.Value)                                
+                                    new OleDbParameter("@cdPedido", DBNull.Value)                                
                                 };
             // The parameter objects are reused and only their values change for each claim type.
             foreach (var pedido in pedidos)
