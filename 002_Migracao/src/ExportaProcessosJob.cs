@@ -389,45 +389,45 @@ namespace Migracao
                         {
                             var endereco = new MEnderecoMigracao();
 
-                            if (checkIfIsNotEmpty("ParteEndereco.dsBairro", row))
+                            if (checkIfIsNotEmpty("dsBairro", row))
                             {
-                                endereco.dsBairro = row["ParteEndereco.dsBairro"].ToString();
+                                endereco.dsBairro = row["dsBairro"].ToString();
                             }
 
-                            if (checkIfIsNotEmpty("ParteEndereco.dsCEP", row))
+                            if (checkIfIsNotEmpty("dsCEP", row))
                             {
-                                endereco.dsCEP = row["ParteEndereco.dsCEP"].ToString();
+                                endereco.dsCEP = row["dsCEP"].ToString();
                             }
 
-                            if (checkIfIsNotEmpty("ParteEndereco.dsCidade", row))
+                            if (checkIfIsNotEmpty("dsCidade", row))
                             {
-                                endereco.dsCidade = row["ParteEndereco.dsCidade"].ToString();
+                                endereco.dsCidade = row["dsCidade"].ToString();
                             }
 
-                            if (checkIfIsNotEmpty("ParteEndereco.dsComplemento", row))
+                            if (checkIfIsNotEmpty("dsComplemento", row))
                             {
-                                endereco.dsComplemento = row["ParteEndereco.dsComplemento"].ToString();
+                                endereco.dsComplemento = row["dsComplemento"].ToString();
                             }
 
-                            if (checkIfIsNotEmpty("ParteEndereco.dsEstado", row))
+                            if (checkIfIsNotEmpty("dsEstado", row))
                             {
-                                endereco.dsEstado = row["ParteEndereco.dsEstado"].ToString();
+                                endereco.dsEstado = row["dsEstado"].ToString();
                             }
 
-                            if (checkIfIsNotEmpty("ParteEndereco.dsLogradouro", row))
+                            if (checkIfIsNotEmpty("dsLogradouro", row))
                             {
-                                endereco.dsLogradouro = row["ParteEndereco.dsLogradouro"].ToString();
+                                endereco.dsLogradouro = row["dsLogradouro"].ToString();
                             }
 
-                            if (checkIfIsNotEmpty("ParteEndereco.dsNumero", row))
+                            if (checkIfIsNotEmpty("dsNumero", row))
                             {
-                                endereco.dsNumero = row["ParteEndereco.dsNumero"].ToString();
+                                endereco.dsNumero = row["dsNumero"].ToString();
                             }
 
-                            if (checkIfIsNotEmpty("ParteEndereco.nrTipo", row))
+                            if (checkIfIsNotEmpty("nrTipo", row))
                             {
                                 endereco.nrTipo =
-                                    _helperUtil.retornaEnderecoTipo(row["ParteEndereco.nrTipo"].ToString());
+                                    _helperUtil.retornaEnderecoTipo(row["nrTipo"].ToString());
                             }
 
                             mParte.Endereco = endereco;

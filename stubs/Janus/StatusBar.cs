@@ -1,6 +1,6 @@
 // Stand-in for the Janus Windows status bar (commercial, not available), on a Windows Forms
 // StatusStrip: each panel is a text label, a progress bar or a hosted control, found by index or
-// by Key (Key compared without regard to case).
+// by Key (Key compared exactly, case included).
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -38,7 +38,7 @@ namespace Janus.Windows.UI.StatusBar
 
         public UIStatusBarPanel this[int index] => panels[index];
 
-        public UIStatusBarPanel this[string key] => panels.FirstOrDefault(p => string.Equals(p.Key, key, StringComparison.OrdinalIgnoreCase));
+        public UIStatusBarPanel this[string key] => panels.FirstOrDefault(p => p.Key == key);
 
         public void AddRange(UIStatusBarPanel[] items)
         {

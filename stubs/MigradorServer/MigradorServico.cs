@@ -12,7 +12,9 @@ using Migracao.MigradorService;
 
 namespace MigradorServer
 {
-    [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single, IncludeExceptionDetailInFaults = true)]
+    // Calls are served on WCF's own threads, never posted to the opening thread's Windows Forms context (the
+    // tests host the server in-process, on a thread that also runs forms).
+    [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single, IncludeExceptionDetailInFaults = true, UseSynchronizationContext = false)]
     public class MigradorServico : MigradorServiceSoap
     {
         readonly Seed seed;

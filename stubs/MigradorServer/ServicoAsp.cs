@@ -8,7 +8,7 @@ using Migracao.ServicoASP;
 
 namespace MigradorServer
 {
-    [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single)]
+    [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single, UseSynchronizationContext = false)]
     public class ServicoAsp : ServicoAspSoap
     {
         readonly Seed seed;

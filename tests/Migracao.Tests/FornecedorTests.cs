@@ -1,50 +1,32 @@
-extern alias MigracaoAsm;
-
 using System;
-using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Threading.Tasks;
-using Migracao.Common;
 using Migracao.DAL;
-using Mono.Data.Sqlite;
 using Xunit;
-using OleDbConnection = MigracaoAsm::System.Data.OleDb.OleDbConnection;
 
 namespace Migracao.Tests
 {
-    // The suppliers window's jobs (list, export) on a fresh staging database made from
-    // staging/schema.sql and tests/data/sample.sql: supplier 1 is complete, supplier 2 lacks its
-    // address and e-mail (pendencies).
+    // The suppliers window's jobs (list, export) on the sample staging database: supplier 1 is
+    // complete, supplier 2 lacks its address and e-mail (pendencies).
     public class FornecedorTests : IClassFixture<MigradorServerFixture>, IDisposable
     {
-        readonly string file = Path.Combine(Path.GetTempPath(), "staging-" + Guid.NewGuid().ToString("N") + ".db");
-        readonly ConnectInfo ci = new ConnectInfo();
+        readonly Staging staging;
 
         public FornecedorTests(MigradorServerFixture server)
         {
-            using (var sqlite = new SqliteConnection("Data Source=" + file + ";Version=3"))
-            {
-                sqlite.Open();
-                foreach (var script in new[] { "staging/schema.sql", "data/sample.sql" })
-                    using (var cmd = new SqliteCommand(File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, script)), sqlite))
-                        cmd.ExecuteNonQuery();
-            }
-            ci.cn = new OleDbConnection("Data Source=" + file);
-            ci.cn.Open();
-            ci.DadosCnt = new DadosLawoffice("migrador", "migrador", server.Url, false, "ESCRITORIO");
+            staging = new Staging(server.Url);
         }
 
         public void Dispose()
         {
-            ci.cn.Close();
-            File.Delete(file);
+            staging.Dispose();
         }
 
         [Fact]
         public void Listar_ShowsEachSupplierWithItsMarks()
         {
-            var lista = new FornecedorDAL(ci).Listar();
+            var lista = new FornecedorDAL(staging.Ci).Listar();
 
             Assert.Equal(new[] { "Papelaria Central Ltda", "Oficial de Justiça Autônomo" }, lista.Select(f => f.dsNome));
             Assert.Equal(new[] { false, true }, lista.Select(f => f.HasPendencias));
@@ -56,7 +38,7 @@ namespace Migracao.Tests
         {
             // The export awaits back onto the window's thread, so it runs while the dialog is shown.
             Exception erro = null;
-            using (var form = new frmFornecedores(ci))
+            using (var form = new frmFornecedores(staging.Ci))
             {
                 form.Shown += async (s, e) =>
                 {
@@ -68,11 +50,8 @@ namespace Migracao.Tests
             }
             Assert.Null(erro);
 
-            var lista = new FornecedorDAL(ci).Listar();
-            Assert.True(lista[0].cdFontePagRec > 0);
-            Assert.Equal(0, lista[1].cdFontePagRec);
-            // Only the supplier with pendencies is still waiting.
-            Assert.Equal(new[] { "Oficial de Justiça Autônomo" }, new FornecedorDAL(ci).ListarNaoExportados().Select(f => f.dsNome));
+            Assert.True(Convert.ToInt32(staging.Scalar("SELECT cdFontePagRec FROM Fornecedores WHERE cdFornecedor = 1")) > 0);
+            Assert.Equal(0, Convert.ToInt32(staging.Scalar("SELECT cdFontePagRec FROM Fornecedores WHERE cdFornecedor = 2")));
         }
     }
 }

@@ -78,7 +78,7 @@ INSERT INTO ProcessoParte (ProcessoId, cdParte, PartePolo, inPrincipal, dsComent
 INSERT INTO ProcessoParte (ProcessoId, cdParte, PartePolo, inPrincipal, dsComentarios, dsPapel) VALUES (1, 2, 2, -1, 'Citado em 15/06/2020', 'Réu');
 INSERT INTO ProcessoParte (ProcessoId, cdParte, PartePolo, inPrincipal, dsComentarios, dsPapel) VALUES (2, 3, 1, -1, NULL, 'Reclamante');
 
-INSERT INTO ParteTelefone (cdParte, nrTipo, nrDDD, nrTelefone, nrExtensao) VALUES (2, 2, '11', '4004-0001', '100');
+INSERT INTO ParteTelefone (cdParte, nrTipo, nrDDD, nrTelefone, nrExtensao) VALUES (2, 2, '11', '40040001', '100');
 INSERT INTO ParteEndereco (cdParte, dsLogradouro, dsNumero, dsComplemento, dsBairro, dsCidade, dsEstado, dsCEP, nrTipo) VALUES (2, 'Rua XV de Novembro', '50', NULL, 'Centro', 'São Paulo', 'SP', '01013-000', 2);
 INSERT INTO ParteAdvogado (cdAdvogadoParte, cdParte, dsNome, dsEscritorio, dsEmail, dsOAB) VALUES (1, 2, 'Roberto Alves', 'Alves Advogados', 'roberto@alves.adv.br', 'SP123456');
 INSERT INTO ParteAdvogadoEndereco (cdAdvogadoParte, dsLogradouro, dsNumero, dsBairro, dsCidade, dsEstado, dsCEP, nrTipo) VALUES (1, 'Rua Direita', '200', 'Sé', 'São Paulo', 'SP', '01002-000', 2);

@@ -79,7 +79,7 @@ namespace Migracao.Common
             try
             {
                 Endpoint.Address = new EndpointAddress(new Uri(_ci.DadosCnt.Url));
-                Endpoint.Binding.ReceiveTimeout = TimeSpan.FromSeconds(30 * 60 * 1000);
+                Endpoint.Binding.ReceiveTimeout = TimeSpan.FromMilliseconds(30 * 60 * 1000);
                 // The https case swaps in a new binding, so the timeout set just above only
                 // survives on non-https addresses.
                 Endpoint.Binding = ConfgureServiceBinding(Endpoint);
