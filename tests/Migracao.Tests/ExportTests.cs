@@ -55,7 +55,9 @@ namespace Migracao.Tests
         {
             using (var tela = new frmMain(staging.Ci))
             {
-                var dialogos = Exporta(tela, "1");
+                int cd2 = client.IncluiClientesEmLote(ctx, new[] { new MClienteMigracao { ClienteIdMigrador = 2, dsNome = "Paulista", nrTipoCliente = TipoCliente.PessoaJuridica } })[0].Value;
+                staging.Scalar("UPDATE Clientes SET cdCliente = " + cd2 + " WHERE ClienteId = 2");
+                var dialogos = Exporta(tela, "1", "2");
                 Assert.Equal(new[] { "", "" }, dialogos);
                 int cd = Convert.ToInt32(staging.Scalar("SELECT cdProcesso FROM Processos WHERE ProcessoId = 1"));
                 Assert.Equal("Silva x Banco Central", client.ObtemTituloProcesso(ctx, cd));
