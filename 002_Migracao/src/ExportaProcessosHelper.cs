@@ -80,9 +80,9 @@ namespace Migracao
 
         public static void AtualizarPedidoMigrada(int idProcesso, int idPedido)
         {
-            // The first value binds to ProcessoId and the second to idPedido, because OleDb binds
+            // The first value binds to idProcesso and the second to idPedido, because OleDb binds
             // by position rather than by name.
-            Principal.DataAccessInstance.ExecuteNonQuery("UPDATE ProcessoPedidos SET inExportado = 1 WHERE ProcessoId = @ProcessoId AND idPedido = @idPedido",
+            Principal.DataAccessInstance.ExecuteNonQuery("UPDATE ProcessoPedidos SET inExportado = 1 WHERE idProcesso = @idProcesso AND idPedido = @idPedido",
                                                           DataHelpers.CreateOleDbParameter("@idProcesso", idProcesso),
                                                           DataHelpers.CreateOleDbParameter("@idPedido", idPedido));
         }

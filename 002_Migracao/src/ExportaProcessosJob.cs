@@ -92,10 +92,10 @@ namespace Migracao
             mProcesso.cdFaseProcesso = SafeConvert.ToInt32(row["cdProcessoFase"], int.MinValue);
             mProcesso.dsComentarioExpectativaDaCausa = SafeConvert.ToString(row["dsObservacaoValorDaCausa"]);
 
-            // The raw integer is cast straight to the enum. int.MinValue results when the column
-            // is empty, and no range check is done here.
+            // The raw integer is cast straight to the enum. An empty column gives None, and no
+            // range check is done here.
             mProcesso.nrExitoPerda =
-                (ExpectavivaReivindicacao)SafeConvert.ToInt32(row["nrExitoPerda"], int.MinValue);
+                (ExpectavivaReivindicacao)SafeConvert.ToInt32(row["nrExitoPerda"], (int)ExpectavivaReivindicacao.None);
 
 
             // Only consultative and internal cases read cdRito. For other case types the field
@@ -815,7 +815,7 @@ namespace Migracao
                 row =>
                 {
                     var mPrazo = new MPrazoPublicacaoMigracao();
-                    mPrazo.cdExecutor = SafeConvert.ToInt32(row["idPrazoPublicacao"], int.MinValue);
+                    mPrazo.MigradorId = SafeConvert.ToInt32(row["idPrazoPublicacao"], int.MinValue);
                     mPrazo.dsAssunto = SafeConvert.ToString(row["dsAssunto"]);
                     mPrazo.dsDescricao = SafeConvert.ToString(row["dsDescricao"]);
                     mPrazo.LembreteUnidade = SafeConvert.ToString(row["LembreteUnidade"]);
@@ -886,6 +886,7 @@ namespace Migracao
                     {
                         var processoNatureza = new MProcessoNaturezaMigracao();
                         processoNatureza.cdNatureza = (SafeConvert.ToInt32(row["idNatureza"], int.MinValue));
+                        processoNatureza.MigradorId = processoNatureza.cdNatureza;
                         return processoNatureza;
                     }));
         }
@@ -905,13 +906,13 @@ namespace Migracao
                     mPedidos.vlSolicitado = SafeConvert.ToDecimal(row["ValorSolicitado"], -1);
                     mPedidos.vlContigenciado = SafeConvert.ToDecimal(row["ValorContingencia"], -1);
                     mPedidos.dsJustificativaPedido = SafeConvert.ToString(row["Justificativa"]);
-                    // A null currency falls back to the name of Moeda.Real before it is mapped.
+                    // A null currency falls back to the code of Moeda.Real ("1") before it is mapped.
                     mPedidos.nrMoedaSolicitado =
                         _helperUtil.retornaMoeda(SafeConvert.ToString(row["Moeda"],
-                            Moeda.Real.ToString()));
+                            "1"));
                     mPedidos.nrMoedaContigenciado =
                         _helperUtil.retornaMoeda(SafeConvert.ToString(row["MoedaContingencia"],
-                            Moeda.Real.ToString()));
+                            "1"));
                     mPedidos.nrPorcentagemExito =
                         _helperUtil.retornaExpectavivaReivindicacao(SafeConvert.ToString(row["ExitoPerda"]));
                     return mPedidos;

@@ -125,12 +125,11 @@ namespace Migracao
             }
 
             // The names must match exactly, with no trimming, and the field type must also match.
-            // Unlike the other lookups, this one returns the local items, not the service records.
-            // Distinct drops repeats when one local item matches several service entries with the
-            // same name and type.
+            // Like the other lookups, this one returns the service records, whose codes the caller
+            // writes back.
             return (from dado in mDadosComplementares
                     join dComp in listaDadosComplementares on dado.dsNome equals dComp.dsNome
-                    select new { dado, dComp }).Where(c => c.dComp.nrTipoCampo == c.dado.nrTipoCampo).Select(c => c.dado).Distinct();
+                    select new { dado, dComp }).Where(c => c.dComp.nrTipoCampo == c.dado.nrTipoCampo).Select(c => c.dComp).Distinct();
         }
         private IEnumerable<MNaturezaCausa> NaturezasJaCadastradas(List<MNaturezaCausa> mNaturezasCausa)
         {

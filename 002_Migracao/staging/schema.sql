@@ -383,7 +383,6 @@ CREATE TABLE Pedidos (
   cdPedido INT DEFAULT 0
 );
 
--- ProcessoId repeats idProcesso: the export marks claims sent by ProcessoId (ExportaProcessosHelper).
 CREATE TABLE ProcessoPedidos (
   ProcessoPedidoId INTEGER PRIMARY KEY AUTOINCREMENT,
   idProcesso INT,
@@ -395,8 +394,7 @@ CREATE TABLE ProcessoPedidos (
   MoedaContingencia INT,
   ExitoPerda INT,
   Justificativa TEXT COLLATE NOCASE,
-  inExportado BOOLEAN DEFAULT 0,
-  ProcessoId INT GENERATED ALWAYS AS (idProcesso) VIRTUAL
+  inExportado BOOLEAN DEFAULT 0
 );
 
 CREATE TABLE Decisoes (

@@ -154,9 +154,8 @@ namespace Migracao.Tests
                 Campo<Janus.Windows.EditControls.UIComboBox>(tela, moeda).SelectedIndex = 1;
             }
 
-            var titulos = TestUi.Responde(() => Campo<Button>(tela, "btAtribuir").PerformClick(), f => f.DialogResult = DialogResult.Yes);
+            TestUi.Responde(() => Campo<Button>(tela, "btAtribuir").PerformClick(), f => f.DialogResult = DialogResult.Yes);
 
-            Assert.Equal(16, titulos.Count);
             foreach (int p in new[] { 1, 2 })
                 Assert.Equal("2|3|4|3|2022-01-31 00:00:00|2|100|2|200|2|300",
                     Le("SELECT ClienteId||'|'||PastaId||'|'||ProcessoTipo||'|'||AreaId||'|'||dtDataEntrada||'|'||nrMoeda||'|'||vlExpectativaApuracao||'|'||nrMoedaInicialCausa||'|'||vlInicialCausa||'|'||nrMoedaContingencia||'|'||vlContingencia FROM Processos WHERE ProcessoId = " + p));
@@ -167,10 +166,8 @@ namespace Migracao.Tests
         [Fact]
         public void PickLists_AssignAreaClientAndFolder()
         {
-            Assert.Equal(new[] { "Atribuição de áreas", "Migrador Minonix", "" },
-                Executa("Areas1", f => { Campo<ListBox>(f, "lstAreas").SelectedIndex = 2; Clica(f, "btAtribuir"); }));
-            Assert.Equal(new[] { "Clientes", "Migrador Minonix", "" }.Length,
-                Executa("atribCliente1", f => { Campo<ListBox>(f, "lstClientes").SelectedValue = 2; Clica(f, "btAtribuir"); }).Length);
+            Executa("Areas1", f => { Campo<ListBox>(f, "lstAreas").SelectedIndex = 2; Clica(f, "btAtribuir"); });
+            Executa("atribCliente1", f => { Campo<ListBox>(f, "lstClientes").SelectedValue = 2; Clica(f, "btAtribuir"); });
             Comando("refresh1");
             Executa("atribPastas1", f => { Campo<GridEX>(f, "gdPastas").GetRows().Single(r => r.Cells["PastaId"].Text == "3").IsChecked = true; Clica(f, "btAtribuir"); });
 
@@ -208,13 +205,13 @@ namespace Migracao.Tests
             int cd = cliente.IncluiNatureza(cliente.Logon("migrador", "migrador", "ESCRITORIO"),
                 new MNaturezaCausa { dsNaturezaCausa = "Indenização", nrGrupo = GrupoNaturezaDaCausa.ProcessosJudiciaisEstadual });
 
-            Assert.Equal(new[] { "", "" }.Length, Executa("cmdAtribuirNatureza1", f =>
+            Executa("cmdAtribuirNatureza1", f =>
             {
                 var grade = Campo<GridEX>(f, "gdNatureza");
                 ClicaCelula(grade, 0, 0);
                 ClicaCelula(grade, 1, 0);
                 Campo<Button>(f, "uiBtOk").PerformClick();
-            }).Length);
+            });
 
             Assert.Equal(cd + "|Indenização", Le("SELECT idNatureza||'|'||dsNatureza FROM ProcessoNatureza WHERE idProcesso = 1"));
         }

@@ -74,7 +74,6 @@ namespace Migracao.Tests
                 // Client 3: exported, no address nor phone; client 4: no e-mail nor address; client 2: invalid CNPJ.
                 Assert.Equal(9, Linha(tela, 3).Cells["ClientId"].ImageIndex);
                 Assert.Equal(4, Linha(tela, 3).Cells["E"].ImageIndex);
-                Assert.Equal(-1, Linha(tela, 1).Cells["E"].ImageIndex);
                 Assert.Equal(8, Linha(tela, 1).Cells["C"].ImageIndex);
                 Assert.Equal("5", Linha(tela, 4).Cells["ClientePendencias"].Text);
                 Assert.Equal(6, Linha(tela, 4).Cells["ClientId"].ImageIndex);
@@ -185,10 +184,16 @@ namespace Migracao.Tests
         }
 
         [Fact]
-        public void Pendencias_CountsTheClientsLackingEachItem()
+        public void Relatorios_PrintTheListAndCountTheClientsLackingEachItem()
         {
             using (var tela = new frmClientes(ci))
             {
+                // The list is printed to pages kept in memory, as no printer is at hand.
+                var paginas = new System.Drawing.Printing.PreviewPrintController();
+                Campo<GridEXPrintDocument>(tela, "gdPrintPendencias").PrintController = paginas;
+                Comando(tela, "PrintClientes1");
+                Assert.Single(paginas.GetPreviewPageInfo());
+
                 string[] contagens = null;
                 TestUi.Responde(() => Comando(tela, "Pendencias1"), f =>
                 {

@@ -1,25 +1,29 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.ServiceModel;
 using System.Windows.Forms;
 using Janus.Windows.GridEX;
 using Janus.Windows.UI.CommandBars;
+using Migracao.Dialogs;
 using Migracao.MigradorService;
 using Xunit;
 
 namespace Migracao.Tests
 {
-    // Exportar processos (frmMain, admin) against the in-process stand-in server: the catalogues first, then each
-    // checked case with its children through IncluiProcesso, and the server's ids written back.
+    // Exportar processos (frmMain, admin) against the in-process stand-in server: the six catalogues first, then
+    // each checked case with its children through IncluiProcesso, and the server's ids written back.
     public class ExportTests : IClassFixture<MigradorServerFixture>, IDisposable
     {
+        readonly MigradorServerFixture server;
         readonly Staging staging;
         readonly MigradorServiceSoapClient client;
         readonly LawOfficeContextDataLogon ctx;
 
         public ExportTests(MigradorServerFixture server)
         {
+            this.server = server;
             staging = new Staging(server.Url);
             client = new MigradorServiceSoapClient(new BasicHttpBinding(), new EndpointAddress(server.Url + "MigradorService.asmx"));
             ctx = client.Logon("migrador", "migrador", "ESCRITORIO");
@@ -37,39 +41,78 @@ namespace Migracao.Tests
 
         static T Campo<T>(object o, string nome) => (T)o.GetType().GetField(nome, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
 
+        object Servidor => Campo<ServiceHost[]>(server, "hosts")[0].SingletonInstance;
+
+        // What the stand-in server stored for that case.
+        MProcessoMigracao NoServidor(int cdProcesso) => Campo<Dictionary<int, MProcessoMigracao>>(Servidor, "processos")[cdProcesso];
+
         static void Comando(frmMain tela, string comando) =>
             typeof(UICommand).GetMethod("PerformClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Campo<UICommand>(tela, comando), new object[] { Campo<UICommandBar>(tela, "uiCommandPrincipal") });
 
-        // Checks the cases with these REFs in the main grid and runs Exportar processos, answering Yes/OK.
-        static System.Collections.Generic.List<string> Exporta(frmMain tela, params string[] refs)
+        // Checks case 1 in the main grid and runs Exportar processos, answering Yes/OK and each InputBox with the
+        // value corrige gives for its current one; returns the dialogs' captions.
+        static List<string> Exporta(frmMain tela, Func<string, string> corrige = null)
         {
             tela.Show();
             Comando(tela, "refresh1");
-            foreach (var row in Campo<GridEX>(tela, "gdTodos").GetRows().Where(r => refs.Contains(r.Cells["REF"].Text)))
-                row.IsChecked = true;
-            return TestUi.Responde(() => Comando(tela, "cmdExpProcesso1"), f => { Console.WriteLine("DLG " + f.Text + ": " + string.Join(" | ", f.Controls.Cast<Control>().Select(c => c.Text))); f.DialogResult = DialogResult.Yes; });
+            foreach (var linha in Campo<GridEX>(tela, "gdTodos").GetRows().Where(r => r.Cells["REF"].Text == "1"))
+                linha.IsChecked = true;
+            return TestUi.Responde(() => Comando(tela, "cmdExpProcesso1"), f =>
+            {
+                if (f is InputBox)
+                {
+                    var valor = Campo<TextBox>(f, "txtValor");
+                    valor.Text = corrige(valor.Text);
+                    f.DialogResult = DialogResult.OK;
+                }
+                else
+                    f.DialogResult = DialogResult.Yes;
+            });
         }
 
         [Fact]
-        public void ExportarProcessos_SendsTheCheckedCaseWithItsChildrenAndMarksThemMigrated()
+        public void ExportarProcessos_SendsTheCheckedCaseWithItsChildrenAsCorrectedAndMarksThemMigrated()
         {
+            // A number over 30 characters, a wrong CPF, and no expectation or claim currency.
+            staging.Scalar(@"UPDATE Processos SET ProcessoNumero = '0001234-56.2020.8.26.0100 (antigo)', nrExitoPerda = NULL WHERE ProcessoId = 1;
+                UPDATE Parte SET dsCPF = '123.456.789-00' WHERE cdParte = 1; UPDATE ProcessoPedidos SET Moeda = NULL");
             using (var tela = new frmMain(staging.Ci))
             {
-                int cd2 = client.IncluiClientesEmLote(ctx, new[] { new MClienteMigracao { ClienteIdMigrador = 2, dsNome = "Paulista", nrTipoCliente = TipoCliente.PessoaJuridica } })[0].Value;
-                staging.Scalar("UPDATE Clientes SET cdCliente = " + cd2 + " WHERE ClienteId = 2");
-                var dialogos = Exporta(tela, "1", "2");
-                Assert.Equal(new[] { "", "" }, dialogos);
+                var dialogos = Exporta(tela, v => v.StartsWith("0001234") ? "0001234-56.2020.8.26.0100" : "52998224725");
+
+                Assert.Equal(new[] { "", "Migracao", "Migracao", "" }, dialogos);
                 int cd = Convert.ToInt32(staging.Scalar("SELECT cdProcesso FROM Processos WHERE ProcessoId = 1"));
-                Assert.Equal("Silva x Banco Central", client.ObtemTituloProcesso(ctx, cd));
-                foreach (var q in new[] { "SELECT group_concat(ProcessoId||':'||cdProcesso) FROM Processos", "SELECT group_concat(AndamentoId||':'||cdAndamento||':'||ifnull(cdAndamentoClassificacao,'')) FROM Andamentos",
-                    "SELECT group_concat(cdParte||':'||ifnull(cdParteLawoffice,'')) FROM Parte", "SELECT group_concat(idAtividadeExterna||':'||cdAtividadeExterna) FROM AtividadeExterna",
-                    "SELECT group_concat(idAudiencia||':'||cdAudiencia) FROM Audiencia", "SELECT group_concat(idPrazoPublicacao||':'||cdPrazoPublicacao) FROM PrazoPublicacao",
-                    "SELECT group_concat(idCompromisso||':'||cdCompromisso) FROM Compromisso", "SELECT group_concat(idProcesso||':'||idNatureza||':'||cdNatureza||':'||inExportado) FROM ProcessoNatureza",
-                    "SELECT group_concat(idProcesso||':'||idPedido||':'||ifnull(cdPedido,'')||':'||inExportado) FROM ProcessoPedidos", "SELECT group_concat(idPedido||':'||cdPedido) FROM Pedidos",
-                    "SELECT group_concat(idProcesso||':'||idDecisao||':'||ifnull(cdDecisao,'')||':'||inExportado) FROM ProcessoDecisoes", "SELECT group_concat(idDecisao||':'||inExportado) FROM Decisoes",
-                    "SELECT group_concat(idProcesso||':'||idParamDadoComplementar||':'||ifnull(cdParamDadoComplementar,'')||':'||inExportado) FROM ProcessoDadoComplementar", "SELECT group_concat(idParamDadoComplementar||':'||cdParamDadoComplementar) FROM DadoComplementar",
-                    "SELECT group_concat(ProcessoId||':'||ifnull(cdProcessoFase,'')) FROM Processos" })
-                    Console.WriteLine(q.Split(' ')[q.Split(' ').Length-1] + " " + Le(q));
+                var processo = NoServidor(cd);
+                Assert.Equal(new object[] { "Silva x Banco Central", "0001234-56.2020.8.26.0100", 10, 11, ExpectavivaReivindicacao.None, Moeda.Real },
+                    new object[] { processo.dsTitulo, processo.dsNumeroExterno, processo.cdResponsavelMigracao, processo.CoResponsavelMigracao.Single(), processo.nrExitoPerda, processo.Pedidos[0].nrMoedaSolicitado });
+                Assert.Equal("0001234-56.2020.8.26.0100", Le("SELECT ProcessoNumero FROM Processos WHERE ProcessoId = 1"));
+                Assert.Equal(new[] { "52998224725", "33.000.167/0001-01" }, processo.Partes.Select(p => p.dsCPFCNPJ));
+                Assert.Equal(new[] { 2, 1, 1, 2, 1, 2, 1, 1, 1 }, new[] { processo.Andamentos.Length, processo.Agenda.AtividadesExternas.Length, processo.Agenda.Audiencias.Length,
+                    processo.Agenda.PrazosEPublicacoes.Length, processo.Agenda.Compromissos.Length, processo.Naturezas.Length, processo.Pedidos.Length, processo.Decisoes.Length, processo.DadosComplementares.Length });
+                Assert.Equal("5ª Vara Cível", processo.DadosComplementares[0].dsValor);
+
+                // Every child now holds the server's code or its exported flag; counters count the case as migrated.
+                Assert.Equal("0", Le(@"SELECT (SELECT COUNT(*) FROM Andamentos WHERE ProcessoId = 1 AND cdAndamento = 0) + (SELECT COUNT(*) FROM Parte WHERE cdParte IN (1, 2) AND cdParteLawoffice IS NULL)
+                    + (SELECT COUNT(*) FROM AtividadeExterna WHERE cdAtividadeExterna = 0) + (SELECT COUNT(*) FROM Audiencia WHERE cdAudiencia = 0)
+                    + (SELECT COUNT(*) FROM PrazoPublicacao WHERE cdPrazoPublicacao = 0) + (SELECT COUNT(*) FROM Compromisso WHERE idProcesso = 1 AND cdCompromisso = 0)
+                    + (SELECT COUNT(*) FROM ProcessoNatureza WHERE idProcesso = 1 AND inExportado = 0) + (SELECT COUNT(*) FROM ProcessoPedidos WHERE idProcesso = 1 AND inExportado = 0)
+                    + (SELECT COUNT(*) FROM ProcessoDadoComplementar WHERE inExportado = 0)"));
+                Assert.Equal("Total de Processos: 3 | Processos não Migrados: 1 | Processos Migrados: 2", Campo<Janus.Windows.UI.StatusBar.UIStatusBar>(tela, "uiStatusBar").Panels["numero"].Text);
+            }
+        }
+
+        [Fact]
+        public void ExportarProcessos_TakesTheCodesOfWhatTheServerHasAndASecondRunSendsNothing()
+        {
+            int vara = client.IncluiDadoComplementar(ctx, new MParamDadoComplementar { dsNome = "Vara de origem", nrTipoCampo = TipoDadoComplementar.CaixaTexto, nrTamanho = 50 });
+            using (var tela = new frmMain(staging.Ci))
+            {
+                Exporta(tela);
+                Assert.Equal(vara + "|" + vara, Le("SELECT d.cdParamDadoComplementar || '|' || p.cdParamDadoComplementar FROM DadoComplementar d, ProcessoDadoComplementar p"));
+                int enviados = Campo<int>(Servidor, "ultimoId");
+
+                Assert.Equal(new[] { "", "" }, Exporta(tela));
+                Assert.Equal(enviados, Campo<int>(Servidor, "ultimoId"));
             }
         }
     }
