@@ -96,7 +96,7 @@ namespace Migracao.Tests
                     + (SELECT COUNT(*) FROM AtividadeExterna WHERE cdAtividadeExterna = 0) + (SELECT COUNT(*) FROM Audiencia WHERE cdAudiencia = 0)
                     + (SELECT COUNT(*) FROM PrazoPublicacao WHERE cdPrazoPublicacao = 0) + (SELECT COUNT(*) FROM Compromisso WHERE idProcesso = 1 AND cdCompromisso = 0)
                     + (SELECT COUNT(*) FROM ProcessoNatureza WHERE idProcesso = 1 AND inExportado = 0) + (SELECT COUNT(*) FROM ProcessoPedidos WHERE idProcesso = 1 AND inExportado = 0)
-                    + (SELECT COUNT(*) FROM ProcessoDadoComplementar WHERE inExportado = 0)"));
+                    + (SELECT COUNT(*) FROM ProcessoDadoComplementar WHERE idProcesso = 1 AND inExportado = 0)"));
                 Assert.Equal("Total de Processos: 3 | Processos não Migrados: 1 | Processos Migrados: 2", Campo<Janus.Windows.UI.StatusBar.UIStatusBar>(tela, "uiStatusBar").Panels["numero"].Text);
             }
         }

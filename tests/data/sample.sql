@@ -112,3 +112,8 @@ INSERT INTO Fornecedores (dsNome, nrDDD, nrTelefone, dsLogradouro, dsNumero, dsB
 VALUES ('Papelaria Central Ltda', 11, '3222-1000', 'Rua da Consolação', '300', 'Consolação', 'São Paulo', 'SP', '01302-000', 'Brasil', '44.555.666/0001-77', 'PJ', 'vendas@papelaria.com.br', 'F001');
 INSERT INTO Fornecedores (dsNome, nrDDD, nrTelefone, dsLogradouro, dsNumero, dsBairro, dsCidade, dsEstado, dsCEP, dsPais, dsCPFCNPJ, dsTipo, dsEmail, cdg_original)
 VALUES ('Oficial de Justiça Autônomo', 11, '98888-2000', NULL, NULL, NULL, 'São Paulo', 'SP', NULL, 'Brasil', '222.333.444-05', 'PF', NULL, 'F002');
+
+-- Case 2 also has an appointment, a decision and a complementary value, so both waiting cases carry every kind of child.
+INSERT INTO Compromisso (idProcesso, dsAssunto, dsDescricao, dtData, hrInicio, hrFim, cdExecutor, dsLocal, nrTipo, inConfidencial) VALUES (2, 'Preparação da audiência', 'Rol de testemunhas', '2021-06-10 00:00:00', '2021-06-10 14:00:00', '2021-06-10 15:00:00', 11, 'Escritório', 1, 0);
+INSERT INTO ProcessoDecisoes (idProcesso, idDecisao, ValorDeferido, Moeda, DataDecisao) VALUES (2, 1, 15000, 1, '2022-03-15 00:00:00');
+INSERT INTO ProcessoDadoComplementar (idProcesso, idParamDadoComplementar, dsValor) VALUES (2, 1, '1ª Vara do Trabalho');
