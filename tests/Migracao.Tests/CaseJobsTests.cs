@@ -75,13 +75,14 @@ namespace Migracao.Tests
             return Refs();
         }
 
-        // Fires the command; MessageBoxes are answered Yes (or OK) and every other dialog goes to "dialogo".
+        // Fires the command; MessageBoxes are answered Yes (or OK) and every other dialog goes to "dialogo"
+        // (closed if "dialogo" fails, so that a failure does not leave the test waiting).
         // Returns the captions of the dialogs in the order they showed.
         string[] Executa(string instancia, Action<Form> dialogo = null, string barra = "uiCommandPrincipal") =>
             TestUi.Responde(() => Comando(instancia, barra), f =>
             {
                 if (f.GetType().Name == "MessageBoxForm") f.DialogResult = DialogResult.Yes;
-                else (dialogo ?? (d => d.Close()))(f);
+                else try { (dialogo ?? (d => d.Close()))(f); } catch { f.Close(); throw; }
             }).ToArray();
 
         string Le(string sql) => Convert.ToString(staging.Scalar(sql));
@@ -167,7 +168,8 @@ namespace Migracao.Tests
         public void PickLists_AssignAreaClientAndFolder()
         {
             Executa("Areas1", f => { Campo<ListBox>(f, "lstAreas").SelectedIndex = 2; Clica(f, "btAtribuir"); });
-            Executa("atribCliente1", f => { Campo<ListBox>(f, "lstClientes").SelectedValue = 2; Clica(f, "btAtribuir"); });
+            Seleciona(1);
+            Executa("atribCliente1", f => { Campo<ListBox>(f, "lstClientes").SelectedIndex = 0; Clica(f, "btAtribuir"); }); // by name: client 2 first
             Comando("refresh1");
             Executa("atribPastas1", f => { Campo<GridEX>(f, "gdPastas").GetRows().Single(r => r.Cells["PastaId"].Text == "3").IsChecked = true; Clica(f, "btAtribuir"); });
 
