@@ -9,7 +9,7 @@ mkdir -p tests/out
 status=0
 for asm in tests/*/bin/Release/net48/*.Tests.dll; do
   name=$(basename "$asm" .dll)
-  xvfb-run -a mono "$runner" "$asm" -noshadow -xml "tests/out/$name.xml" "$@" || status=1
+  timeout 1800 xvfb-run -a mono "$runner" "$asm" -noshadow -xml "tests/out/$name.xml" "$@" || status=1
 done
 python3 - <<'PY'
 import glob, xml.etree.ElementTree as ET

@@ -4,6 +4,7 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.Drawing.Drawing2D;
 using System.Drawing.Printing;
 using System.Linq;
 
@@ -46,7 +47,7 @@ namespace Janus.Windows.GridEX
                         var cell = new RectangleF(x, y, widths[i], h);
                         g.FillRectangle(Brushes.Gainsboro, cell);
                         g.DrawRectangle(Pens.Gray, cell.X, cell.Y, cell.Width, cell.Height);
-                        g.DrawString(columns[i].Caption, bold, Brushes.Black, cell, format);
+                        Texto(g, columns[i].Caption, bold, cell, format);
                     }
                     y += h;
                 }
@@ -55,7 +56,7 @@ namespace Janus.Windows.GridEX
                     GridEXRow row = lines[nextLine];
                     if (row.RowType == RowType.GroupHeader)
                     {
-                        g.DrawString(row.GroupText + " (" + row.Children.Count + ")", bold, Brushes.Black, new RectangleF(area.Left, y, area.Width, h), format);
+                        Texto(g, row.GroupText + " (" + row.Children.Count + ")", bold, new RectangleF(area.Left, y, area.Width, h), format);
                         continue;
                     }
                     float x = area.Left;
@@ -74,11 +75,27 @@ namespace Janus.Windows.GridEX
                         }
                         if (columns[i].Kind == ColumnKind.Image) continue;
                         string text = columns[i].Kind == ColumnKind.CheckBox ? (GridEX.IsChecked(cell) ? "X" : "") : cell.Text;
-                        g.DrawString(text, font, Brushes.Black, new RectangleF(left, y, bounds.Right - left, h), format);
+                        Texto(g, text, font, new RectangleF(left, y, bounds.Right - left, h), format);
                     }
                 }
             }
             e.HasMorePages = nextLine < lines.Count;
+        }
+
+        /// <summary>Text drawn as a filled outline: on a printer Mono's DrawString puts the text off its
+        /// box (out of the cell, so it is clipped away), while paths land where they are placed.</summary>
+        private static void Texto(Graphics g, string text, Font font, RectangleF box, StringFormat format)
+        {
+            FontFamily family = font.FontFamily;
+            float em = font.GetHeight(g) * family.GetEmHeight(font.Style) / family.GetLineSpacing(font.Style);
+            using (var path = new GraphicsPath())
+            {
+                path.AddString(text ?? "", family, (int)font.Style, em, box, format);
+                GraphicsState state = g.Save();
+                g.IntersectClip(box);
+                g.FillPath(Brushes.Black, path);
+                g.Restore(state);
+            }
         }
     }
 }

@@ -1,7 +1,6 @@
 extern alias MigracaoAsm;
 
 using System;
-using System.Drawing;
 using System.Linq;
 using System.Reflection;
 using System.ServiceModel;

@@ -108,7 +108,7 @@ namespace Migracao.Tests
             using (var tela = new frmMain(staging.Ci))
             {
                 Exporta(tela);
-                Assert.Equal(vara + "|" + vara, Le("SELECT d.cdParamDadoComplementar || '|' || p.cdParamDadoComplementar FROM DadoComplementar d, ProcessoDadoComplementar p"));
+                Assert.Equal(vara + "|" + vara, Le("SELECT d.cdParamDadoComplementar || '|' || p.cdParamDadoComplementar FROM DadoComplementar d, ProcessoDadoComplementar p WHERE p.idProcesso = 1"));
                 int enviados = Campo<int>(Servidor, "ultimoId");
 
                 Assert.Equal(new[] { "", "" }, Exporta(tela));
