@@ -135,7 +135,7 @@ namespace Migracao.PartesProcesso
         private void carregaComboPartePapel(int cdEscritorio)
         {
             OleDbParameter[] arParms = {
-                new OleDbParameter("@nrRamoJudicial", _nrEnvolvimento),
+                new OleDbParameter("@nrEnvolvimento", _nrEnvolvimento),
                 new OleDbParameter("@cdEscritorio", cdEscritorio)
              };
 
