@@ -9,17 +9,9 @@ mkdir -p tests/out
 status=0
 for asm in tests/*/bin/Release/net48/*.Tests.dll; do
   name=$(basename "$asm" .dll)
-  # Mono's X11 layer sometimes crashes natively (SIGSEGV in XFilterEvent) when the program's jobs show
-  # dialogs from worker threads; a run that dies that way (or hangs) is run again, up to three times.
-  # Failed tests end the run with code 1 and are not retried.
-  for try in 1 2 3; do
-    rc=0
-    rm -f "tests/out/$name.xml"
-    timeout 900 xvfb-run -a mono "$runner" "$asm" -noshadow -xml "tests/out/$name.xml" "$@" || rc=$?
-    [ $rc -le 1 ] && break
-    echo "$name: the test process died (exit $rc); running it again" >&2
-  done
-  [ $rc -eq 0 ] || status=1
+  rm -f "tests/out/$name.xml"
+  # A test process that fails, crashes or hangs (15 minutes) fails the run.
+  timeout 900 xvfb-run -a mono "$runner" "$asm" -noshadow -xml "tests/out/$name.xml" "$@" || status=1
 done
 python3 - <<'PY'
 import glob, xml.etree.ElementTree as ET

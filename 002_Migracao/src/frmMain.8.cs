@@ -226,6 +226,8 @@ namespace Migracao
         /// </summary>
         private void frmMain_Closing(object sender, System.ComponentModel.CancelEventArgs e)
         {
+            // Application.Exit below raises Closing again (Mono does), after the connections are gone.
+            if (Connect.cn == null) return;
             Connect.cn.Close();
             Connect.cn = null;
 

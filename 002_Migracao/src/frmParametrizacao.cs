@@ -80,8 +80,10 @@ namespace Migracao
             DadosLawoffice dados;
             try
             {
-                // With ASP checked the address is asked of the ServicoASP service for the office.
-                dados = new DadosLawoffice(txtUsuario.Text.Trim(), txtSenha.Text, txtUrl.Text.Trim(), ckASP.Checked, txtEscritorio.Text.Trim());
+                // With ASP checked the address is asked of the ServicoASP service for the office. A
+                // blank address is stored as none (null), which the service calls report.
+                string url = txtUrl.Text.Trim();
+                dados = new DadosLawoffice(txtUsuario.Text.Trim(), txtSenha.Text, url.Length > 0 ? url : null, ckASP.Checked, txtEscritorio.Text.Trim());
             }
             catch (Exception ex)
             {

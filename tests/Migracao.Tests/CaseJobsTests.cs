@@ -202,7 +202,7 @@ namespace Migracao.Tests
         [Fact]
         public void Nature_IsChosenFromTheServersNaturesOfTheCasesGroup()
         {
-            var cliente = new MigradorServiceSoapClient(new BasicHttpBinding(), new EndpointAddress(server.Url + "MigradorService.asmx"));
+            var cliente = staging.Servico();
             int cd = cliente.IncluiNatureza(cliente.Logon("migrador", "migrador", "ESCRITORIO"),
                 new MNaturezaCausa { dsNaturezaCausa = "Indenização", nrGrupo = GrupoNaturezaDaCausa.ProcessosJudiciaisEstadual });
 
@@ -248,6 +248,40 @@ namespace Migracao.Tests
             Executa("atribProcessoUsuario1", f => { Campo<ListBox>(f, "lstUsuarios").SelectedValue = 2; Clica(f, "btAtribuir"); });
 
             Assert.Equal("2", Le("SELECT UsuarioId FROM Processos WHERE ProcessoId = 1"));
+        }
+
+        // Opções ▸ Parametrização with the address blanked: it is saved as none, and a job that calls the server
+        // says that the address is missing.
+        [Fact]
+        public void Settings_ABlankAddressIsReportedByTheServerCalls()
+        {
+            Executa("cmdSettings1", f => { Campo<TextBox>(f, "txtUrl").Text = " "; Clica(f, "btnGravar"); }, "cmdMainMenu");
+            Seleciona(1);
+            string mensagem = null;
+            TestUi.Responde(() => Comando("Areas1"), f =>
+            {
+                if (mensagem == null && f.GetType().Name == "MessageBoxForm") mensagem = Campo<string>(f, "msgbox_text");
+                f.Close();
+            });
+
+            Assert.Equal("Configure o endereço (URL) de conexão.", mensagem);
+        }
+
+        // With ASP set, the address is the one ServicoASP (app.config: port 8090 of this machine) gives for the office.
+        [Fact]
+        public void Settings_WithAspTheAddressComesFromServicoAsp()
+        {
+            var asp = MigradorServer.Servidor.Inicia(8090, System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "seed.txt"));
+            try
+            {
+                Executa("cmdSettings1", f => { Campo<TextBox>(f, "txtUrl").Text = "http://outro/"; Campo<CheckBox>(f, "ckASP").Checked = true; Clica(f, "btnGravar"); }, "cmdMainMenu");
+            }
+            finally
+            {
+                foreach (var host in asp) host.Close();
+            }
+
+            Assert.Equal("http://127.0.0.1:8090/MigradorService.asmx", staging.Ci.DadosCnt.Url);
         }
 
         [Fact]

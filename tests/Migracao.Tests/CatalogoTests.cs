@@ -27,7 +27,7 @@ namespace Migracao.Tests
         public CatalogoTests(MigradorServerFixture server)
         {
             staging = new Staging(server.Url);
-            client = new MigradorServiceSoapClient(new BasicHttpBinding(), new EndpointAddress(server.Url + "MigradorService.asmx"));
+            client = staging.Servico();
             ctx = client.Logon("migrador", "migrador", "ESCRITORIO");
         }
 

@@ -223,7 +223,7 @@ namespace Migracao.Tests
         [Fact]
         public void Importar_InsertsTheServersNewClientsAndUpdatesTheOnesKnownByNumber()
         {
-            var servico = new MigradorServiceSoapClient(new BasicHttpBinding(), new EndpointAddress(server.Url + "MigradorService.asmx"));
+            var servico = staging.Servico();
             var ctx = servico.Logon("migrador", "migrador", "ESCRITORIO");
             int novo = servico.IncluiClientesEmLote(ctx, new[] { new MClienteMigracao { dsNome = "Cliente Só no Servidor", dsApelido = "Servidor", nrTipoCliente = TipoCliente.PessoaFisica } })[0].Value;
             var conhecido = servico.ListaClientesAtivos(ctx).First(c => c.cdCliente != novo);
@@ -257,7 +257,7 @@ namespace Migracao.Tests
                 Assert.Single(dialogos); // the duplicates warning (clients 1 and 4)
                 string cd1 = Le("SELECT cdCliente FROM Clientes WHERE ClienteId = 1"), cd2 = Le("SELECT cdCliente FROM Clientes WHERE ClienteId = 2");
                 Assert.Equal("0", Le("SELECT cdCliente FROM Clientes WHERE ClienteId = 4"));
-                var servico = new MigradorServiceSoapClient(new BasicHttpBinding(), new EndpointAddress(server.Url + "MigradorService.asmx"));
+                var servico = staging.Servico();
                 var noServidor = servico.ListaClientesAtivos(servico.Logon("migrador", "migrador", "ESCRITORIO"));
                 Assert.Equal("12345678909", noServidor.Single(c => c.cdCliente.ToString() == cd1).dsCPFCNPJ);
                 Assert.Equal("Comércio Paulista Ltda", noServidor.Single(c => c.cdCliente.ToString() == cd2).dsNome);

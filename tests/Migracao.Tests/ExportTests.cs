@@ -25,7 +25,7 @@ namespace Migracao.Tests
         {
             this.server = server;
             staging = new Staging(server.Url);
-            client = new MigradorServiceSoapClient(new BasicHttpBinding(), new EndpointAddress(server.Url + "MigradorService.asmx"));
+            client = staging.Servico();
             ctx = client.Logon("migrador", "migrador", "ESCRITORIO");
             // The clients' export comes first: client 1 (case 1) on the server, its code in the staging db.
             int cd = client.IncluiClientesEmLote(ctx, new[] { new MClienteMigracao { ClienteIdMigrador = 1, dsNome = "João da Silva", nrTipoCliente = TipoCliente.PessoaFisica } })[0].Value;

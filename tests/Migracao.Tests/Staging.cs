@@ -2,7 +2,11 @@ extern alias MigracaoAsm;
 
 using System;
 using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.ServiceModel;
 using Migracao.Common;
+using Migracao.MigradorService;
 using Mono.Data.Sqlite;
 using OleDbConnection = MigracaoAsm::System.Data.OleDb.OleDbConnection;
 
@@ -36,6 +40,11 @@ namespace Migracao.Tests
             Ci.DadosCnt = new DadosLawoffice("migrador", "migrador", url, false, "ESCRITORIO");
         }
 
+        // The program's own client (ServiceFactory, signed in as the program signs in) on these settings, for
+        // what a test puts on the server or reads back from it.
+        public MigradorServiceSoapClient Servico() =>
+            (MigradorServiceSoapClient)Activator.CreateInstance(typeof(ConnectInfo).Assembly.GetType("Migracao.Common.ServiceFactory"), Ci);
+
         // Reads one value straight from the file, past the program's own code.
         public object Scalar(string sql)
         {
@@ -52,6 +61,30 @@ namespace Migracao.Tests
             Ci.cn.Close();
             Ci.cnAux.Close();
             System.IO.File.Delete(File);
+        }
+    }
+
+    // Starts the stand-in server (stubs/MigradorServer) in-process on a free loopback port; the tests reach it
+    // through the program's own classes.
+    public class MigradorServerFixture : IDisposable
+    {
+        public readonly string Url;
+        readonly ServiceHost[] hosts;
+
+        public MigradorServerFixture()
+        {
+            var livre = new TcpListener(IPAddress.Loopback, 0);
+            livre.Start();
+            int porta = ((IPEndPoint)livre.LocalEndpoint).Port;
+            livre.Stop();
+            hosts = MigradorServer.Servidor.Inicia(porta, Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "seed.txt"));
+            Url = "http://127.0.0.1:" + porta + "/";
+        }
+
+        public void Dispose()
+        {
+            foreach (var host in hosts)
+                host.Close();
         }
     }
 }

@@ -11,7 +11,7 @@ using System.Windows.Forms;
 namespace Migracao.Tests
 {
     // Runs a program action that may open modal dialogs (MessageBox, Erro...) and closes each one as it shows,
-    // as a user pressing OK would; returns their captions in the order they showed.
+    // as a user pressing OK would (the job windows close themselves); returns their captions in the order they showed.
     public static class TestUi
     {
         public static List<string> FechaDialogos(Action acao)
@@ -21,7 +21,7 @@ namespace Migracao.Tests
             {
                 timer.Tick += (s, e) =>
                 {
-                    foreach (var dialogo in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                    foreach (var dialogo in Application.OpenForms.Cast<Form>().Where(f => f.Modal && !(f is Jobs.frmJobBase)).ToList())
                     {
                         titulos.Add(dialogo.Text);
                         dialogo.Close();

@@ -6,6 +6,11 @@ using Migracao.MigradorService;
 using System.ServiceModel.Description;
 using System.Data.OleDb;
 using System.ServiceModel.Channels;
+using System.Reflection;
+using System.Runtime.Remoting;
+using System.Runtime.Remoting.Messaging;
+using System.Runtime.Remoting.Proxies;
+using System.Threading;
 
 namespace Migracao.Common
 {
@@ -46,11 +51,71 @@ namespace Migracao.Common
         }
 
         /// <summary>
-        /// Leaves the underlying client untouched; a using block around this class does not close
-        /// the channel.
+        /// Closes the channel at the end of the using block around this class; a channel that can't
+        /// close cleanly is aborted.
         /// </summary>
         public void Dispose()
         {
+            try
+            {
+                Close();
+            }
+            catch (Exception)
+            {
+                Abort();
+            }
+        }
+
+        /// <summary>
+        /// Every call goes through a channel that makes it outside the calling thread's
+        /// synchronization context: under Mono, the HTTP request posts the rest of the call to that
+        /// context, and a UI thread blocked in this very call would never run it.
+        /// </summary>
+        protected override MigradorServiceSoap CreateChannel()
+        {
+            return ForaDoContexto(base.CreateChannel());
+        }
+
+        internal static T ForaDoContexto<T>(T canal)
+        {
+            return (T)new CanalForaDoContexto(typeof(T), canal).GetTransparentProxy();
+        }
+
+        private class CanalForaDoContexto : RealProxy, IRemotingTypeInfo
+        {
+            private readonly object _canal;
+
+            public CanalForaDoContexto(Type contrato, object canal)
+                : base(contrato)
+            {
+                _canal = canal;
+            }
+
+            public string TypeName { get; set; }
+
+            public bool CanCastTo(Type fromType, object o)
+            {
+                return fromType.IsInstanceOfType(_canal);
+            }
+
+            public override IMessage Invoke(IMessage msg)
+            {
+                IMethodCallMessage chamada = (IMethodCallMessage)msg;
+                SynchronizationContext contexto = SynchronizationContext.Current;
+                SynchronizationContext.SetSynchronizationContext(null);
+                try
+                {
+                    return new ReturnMessage(chamada.MethodBase.Invoke(_canal, chamada.Args), null, 0, chamada.LogicalCallContext, chamada);
+                }
+                catch (TargetInvocationException ex)
+                {
+                    return new ReturnMessage(ex.InnerException, chamada);
+                }
+                finally
+                {
+                    SynchronizationContext.SetSynchronizationContext(contexto);
+                }
+            }
         }
 
         private bool IsContextValid()

@@ -46,14 +46,20 @@ namespace Migracao.Jobs
         }
 
         /// <summary>
-        /// On the window's thread the controls are updated at once. From another thread one update
-        /// is posted at a time, so a job that counts thousands of rows does not flood the window.
+        /// On the window's thread the controls are updated at once and, once it shows, the pending
+        /// messages are handled, so that a job running on that thread sees the window repaint and its Cancelar
+        /// clicked. From another thread one update is posted at a time, so a job that counts
+        /// thousands of rows does not flood the window.
         /// </summary>
         private void Atualizar()
         {
             if (!InvokeRequired)
             {
                 AtualizarControles();
+                if (Visible)
+                {
+                    Application.DoEvents();
+                }
                 return;
             }
             if (Interlocked.Exchange(ref _atualizacaoPendente, 1) == 0)

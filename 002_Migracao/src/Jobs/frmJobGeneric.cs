@@ -6,9 +6,10 @@ using System.Windows.Forms;
 namespace Migracao.Jobs
 {
     /// <summary>
-    /// Runs a job on a worker thread while a modal progress window shows what the job reports. The
-    /// window closes when the job ends. The job marshals its own control updates to the forms it
-    /// touches; Cancelar only raises IsCancelled, which the job checks.
+    /// Runs a job on the UI thread, started from a modal progress window that shows what the job
+    /// reports, so that every window the job opens is made on the UI thread and a job's awaits come
+    /// back to it. The window closes when the job ends; Cancelar only raises IsCancelled, which the
+    /// job checks.
     /// </summary>
     public partial class frmJobGeneric : frmJobBase
     {
@@ -36,7 +37,11 @@ namespace Migracao.Jobs
         /// </summary>
         public static void ExecuteJob(Action<frmJobGeneric> job, bool exibirErro = true)
         {
-            Exception erro = Executar(form => Task.Run(() => job(form)));
+            Exception erro = Executar(form =>
+            {
+                job(form);
+                return Task.CompletedTask;
+            });
             if (erro == null)
             {
                 return;
@@ -54,7 +59,7 @@ namespace Migracao.Jobs
         /// </summary>
         public static Task ExecuteJobAsync(Func<frmJobGeneric, Task> job)
         {
-            Exception erro = Executar(form => Task.Run(() => job(form)));
+            Exception erro = Executar(job);
             return erro == null ? Task.CompletedTask : Task.FromException(erro);
         }
 
@@ -70,18 +75,21 @@ namespace Migracao.Jobs
         protected override void OnShown(EventArgs e)
         {
             base.OnShown(e);
-            _job(this).ContinueWith(tarefa =>
+            // Posted, so the window is drawn before the job starts.
+            BeginInvoke(new MethodInvoker(Iniciar));
+        }
+
+        private async void Iniciar()
+        {
+            try
             {
-                if (tarefa.IsFaulted)
-                {
-                    _erro = tarefa.Exception.InnerException;
-                }
-                else if (tarefa.IsCanceled)
-                {
-                    _erro = new TaskCanceledException(tarefa);
-                }
-                BeginInvoke(new MethodInvoker(Close));
-            });
+                await _job(this);
+            }
+            catch (Exception ex)
+            {
+                _erro = ex;
+            }
+            Close();
         }
 
         private void btnCancelar_Click(object sender, EventArgs e)
