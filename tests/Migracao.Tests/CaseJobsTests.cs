@@ -3,7 +3,6 @@ extern alias MigracaoAsm;
 using System;
 using System.Linq;
 using System.Reflection;
-using System.ServiceModel;
 using System.Windows.Forms;
 using Janus.Windows.GridEX;
 using Janus.Windows.UI.CommandBars;
@@ -21,11 +20,9 @@ namespace Migracao.Tests
     {
         readonly Staging staging;
         readonly frmMain tela;
-        readonly MigradorServerFixture server;
 
         public CaseJobsTests(MigradorServerFixture server)
         {
-            this.server = server;
             staging = new Staging(server.Url);
             tela = new frmMain(staging.Ci);
             tela.Show();
@@ -271,15 +268,8 @@ namespace Migracao.Tests
         [Fact]
         public void Settings_WithAspTheAddressComesFromServicoAsp()
         {
-            var asp = MigradorServer.Servidor.Inicia(8090, System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "seed.txt"));
-            try
-            {
+            using (new MigradorServerFixture(8090))
                 Executa("cmdSettings1", f => { Campo<TextBox>(f, "txtUrl").Text = "http://outro/"; Campo<CheckBox>(f, "ckASP").Checked = true; Clica(f, "btnGravar"); }, "cmdMainMenu");
-            }
-            finally
-            {
-                foreach (var host in asp) host.Close();
-            }
 
             Assert.Equal("http://127.0.0.1:8090/MigradorService.asmx", staging.Ci.DadosCnt.Url);
         }

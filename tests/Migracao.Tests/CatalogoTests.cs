@@ -2,7 +2,6 @@ extern alias MigracaoAsm;
 
 using System;
 using System.Reflection;
-using System.ServiceModel;
 using System.Windows.Forms;
 using Migracao.CamposComplementares;
 using Migracao.MigradorService;

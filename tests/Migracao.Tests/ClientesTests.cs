@@ -3,7 +3,6 @@ extern alias MigracaoAsm;
 using System;
 using System.Linq;
 using System.Reflection;
-using System.ServiceModel;
 using System.Windows.Forms;
 using Janus.Windows.GridEX;
 using Janus.Windows.UI.CommandBars;
@@ -21,11 +20,9 @@ namespace Migracao.Tests
     {
         readonly Staging staging;
         readonly ConnectInfo ci;
-        readonly MigradorServerFixture server;
 
         public ClientesTests(MigradorServerFixture server)
         {
-            this.server = server;
             staging = new Staging(server.Url);
             ci = staging.Ci;
         }

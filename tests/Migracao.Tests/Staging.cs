@@ -72,13 +72,24 @@ namespace Migracao.Tests
         readonly ServiceHost[] hosts;
 
         public MigradorServerFixture()
+            : this(PortaLivre())
+        {
+        }
+
+        // On a given port (xunit makes the fixture through the public constructor above).
+        internal MigradorServerFixture(int porta)
+        {
+            hosts = MigradorServer.Servidor.Inicia(porta, Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "seed.txt"));
+            Url = "http://127.0.0.1:" + porta + "/";
+        }
+
+        static int PortaLivre()
         {
             var livre = new TcpListener(IPAddress.Loopback, 0);
             livre.Start();
             int porta = ((IPEndPoint)livre.LocalEndpoint).Port;
             livre.Stop();
-            hosts = MigradorServer.Servidor.Inicia(porta, Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "seed.txt"));
-            Url = "http://127.0.0.1:" + porta + "/";
+            return porta;
         }
 
         public void Dispose()
