@@ -417,7 +417,8 @@ namespace Migracao.Agenda
         {
             if (_tipoAgenda == HelperUtil.TipoDeAgenda.Prazo)
             {
-                if (cboLembreteTempo.Text == null || cboLembreteTempo.Text == "" || cboLembreteUnidade.Text == null || cboLembreteUnidade.Text == "")
+                if (cboLembreteTempo.Text == null || cboLembreteTempo.Text == "" || cboLembreteUnidade.Text == null || cboLembreteUnidade.Text == ""
+                    || cboLembreteTempo.SelectedItem == null || cboLembreteUnidade.SelectedItem == null)
                 {
                     MessageBox.Show("Lembrete obrigatório!", "Migrador - Warning", MessageBoxButtons.OK);
                     return;
