@@ -60,19 +60,28 @@ namespace Migracao.CamposComplementares
 
             OleDbDataReader reader = null;
 
-            reader = accessDC.ExecuteReader();
+            try
+            {
+                reader = accessDC.ExecuteReader();
 
-            if (reader != null)
-                while (reader.Read())
-                {
-                    var DC = PreencheDadoComplementar(reader);
-                    // A row is kept only if neither its name nor its type has been seen yet, so
-                    // the list holds at most one field per nrTipoCampo, and the first row read for
-                    // a type wins.
-                    if (!listaDC.Select(dcNome => dcNome.dsNome).Contains(DC.dsNome))
-                        if (!listaDC.Select(dcTipo => dcTipo.nrTipoCampo).Contains(DC.nrTipoCampo))
-                            listaDC.Add(DC);
-                }
+                if (reader != null)
+                    while (reader.Read())
+                    {
+                        var DC = PreencheDadoComplementar(reader);
+                        // A row is kept only if neither its name nor its type has been seen yet, so
+                        // the list holds at most one field per nrTipoCampo, and the first row read for
+                        // a type wins.
+                        if (!listaDC.Select(dcNome => dcNome.dsNome).Contains(DC.dsNome))
+                            if (!listaDC.Select(dcTipo => dcTipo.nrTipoCampo).Contains(DC.nrTipoCampo))
+                                listaDC.Add(DC);
+                    }
+            }
+            finally
+            {
+                if (reader != null)
+                    reader.Close();
+                accessDC.Dispose();
+            }
 
             return listaDC;
         }
