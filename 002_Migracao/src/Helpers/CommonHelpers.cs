@@ -24,9 +24,9 @@ namespace Migracao.Helpers
                 dialog.FileName = logFileName;
                 if (dialog.ShowDialog() == DialogResult.OK)
                 {
-                    // CreateNew throws an IOException if the chosen file already exists, so
-                    // overwriting is never done here.
-                    using (var fs = new FileStream(dialog.FileName, FileMode.CreateNew, FileAccess.Write))
+                    // Create replaces the chosen file if it already exists, since the dialog
+                    // has already asked the user to confirm the overwrite.
+                    using (var fs = new FileStream(dialog.FileName, FileMode.Create, FileAccess.Write))
                     {
                         // Each item is written as is with no line break added, so callers must
                         // include their own separators.
