@@ -469,12 +469,12 @@ namespace Migracao.Helpers
         }
 
         /// <summary>
-        /// Any input that int.TryParse rejects becomes the placeholder "11111111". This covers
-        /// input with parentheses, dashes, or more digits than fit in an int.
+        /// Null input, or input whose digits don't fit in an int, becomes the placeholder
+        /// "11111111". Otherwise only the digits are kept, so the callers can convert the result.
         /// </summary>
         public static string LimpaTelefone(string sTelefone)
         {
-            if (!IsNumeric(sTelefone))
+            if (sTelefone == null || !IsNumeric(LimpaCpfCnpj(sTelefone)))
             {
                 return "11111111";
             }
@@ -482,9 +482,8 @@ namespace Migracao.Helpers
 
             foreach (char s in sTelefone)
             {
-                // Parentheses are kept along with the digits. Input that has already passed
-                // IsNumeric, though, can only contain a sign, whitespace and digits.
-                if (ValidaNumero(s.ToString()) || s.ToString() == "(" || s.ToString() == ")")
+                // Every character that is not a digit is dropped.
+                if (ValidaNumero(s.ToString()))
                 {
                     retorno += s.ToString();
                 }
