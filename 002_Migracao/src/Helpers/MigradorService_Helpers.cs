@@ -56,8 +56,8 @@ namespace Migracao.Helpers
             if (!permiteNulo)
                 if (numero == int.MinValue)
                     return false;
-            // All four conditions must hold at once for a rejection.
-            if (numero != int.MinValue && numero.ToString().Length > tamanhoMaximo && numero < 1 && numero > 31)
+            // A set value is rejected when it is too long or outside the range 1 to 31.
+            if (numero != int.MinValue && (numero.ToString().Length > tamanhoMaximo || numero < 1 || numero > 31))
                 return false;
             return true;
         }
