@@ -64,9 +64,9 @@ namespace Migracao.Jobs
                 List<int> nrsClientesJaIntegrados =
                     nrClientesExistentes.Select(x => Convert.ToInt32(x["nrClienteLO"])).ToList();
 
-                // The whole service call and every insert and update run inside Invoke, so they
-                // execute on the UI thread; only the two reads above run on the pool thread.
-                Invoke(new Action(() =>
+                // The whole service call and every insert and update run on the pool thread,
+                // like the two reads above.
+                new Action(() =>
                 {
                     using (var srv = new ServiceFactory(_ci))
                     {
@@ -193,7 +193,7 @@ namespace Migracao.Jobs
                             }
                         }
                     }
-                }));
+                }).Invoke();
             }, _cts.Token);
         }
 
