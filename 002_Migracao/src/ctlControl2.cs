@@ -117,16 +117,17 @@ namespace Migracao
             // the designer.
             if (dr.Read())
             {
-                // Column 2 feeds lbForum, lbJustica, lbStatus and lbTipoProcesso, column 3 feeds
-                // lbPasta, and column 0 feeds lbREF. Renumbering the select means updating each of
-                // these indexes.
+                // Column 2 feeds lbForum, lbJustica and lbStatus, column 3 feeds lbPasta and
+                // lbTipoProcesso, and column 0 feeds lbREF. Renumbering the select means updating
+                // each of these indexes.
                 lbForum.Text = dr.GetValue(2).ToString();
                 lbJustica.Text = dr.GetValue(2).ToString();
                 lbPasta.Text = dr.GetValue(3).ToString();
                 lbREF.Text = dr.GetValue(0).ToString();
                 lbStatus.Text = dr.GetValue(2).ToString();
-                lbTipoProcesso.Text = dr.GetValue(2).ToString();
+                lbTipoProcesso.Text = dr.GetValue(3).ToString();
             }
+            dr.Close();
         }
 
         /// <summary> 
