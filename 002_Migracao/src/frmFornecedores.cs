@@ -91,11 +91,18 @@ namespace Migracao
             // cannot start a concurrent export.
             cmdMainClient.Enabled = false;
 
-            if (e.Command.Key.Equals(this.cmdExportar.Key))
+            try
             {
-                await ExportarFornecedoresAsync();
+                if (e.Command.Key.Equals(this.cmdExportar.Key))
+                {
+                    await ExportarFornecedoresAsync();
+                }
             }
-            cmdMainClient.Enabled = true;
+            finally
+            {
+                cmdMainClient.Enabled = true;
+                cmdExportar.IsEnabled = true;
+            }
         }
 
         #region Exportar LawOffice
