@@ -194,7 +194,7 @@ namespace Migracao
 
             if (!string.IsNullOrEmpty(row["dtDataPrevistaEncerramento"].ToString()))
             {
-                proc.dtDataDistribuicao = Convert.ToDateTime(row["dtDataPrevistaEncerramento"].ToString());
+                proc.dtDataPrevistaEncerramento = Convert.ToDateTime(row["dtDataPrevistaEncerramento"].ToString());
             }
 
             if (!string.IsNullOrEmpty(row["dsComentarioEncerramento"].ToString()))
@@ -204,12 +204,12 @@ namespace Migracao
 
             if (!string.IsNullOrEmpty(row["dsSegundoNumero"].ToString()))
             {
-                proc.dsComentarioEncerramento = row["dsSegundoNumero"].ToString();
+                proc.dsSegundoNumero = row["dsSegundoNumero"].ToString();
             }
 
             if (!string.IsNullOrEmpty(row["dsAnotacoesSegundoNumero"].ToString()))
             {
-                proc.dsComentarioEncerramento = row["dsAnotacoesSegundoNumero"].ToString();
+                proc.dsAnotacoesSegundoNumero = row["dsAnotacoesSegundoNumero"].ToString();
             }
 
             // The unboxing cast needs the subquery count to arrive as Int32; any other boxed
@@ -529,6 +529,9 @@ namespace Migracao
                     }
                 }
 
+                reader?.Close();
+                DecisoesCmd.Dispose();
+
                 var decisoesJaCadastradas = this.DecisoesJaCadastradas(mDecisoes);
                 using (var service = ServiceFactory.Create(this.Connect))
                 {
@@ -624,6 +627,8 @@ namespace Migracao
                     mDadosComp.Add(mDadoComp);
                 }
             }
+            reader?.Close();
+            DadosCompCmd.Dispose();
             return mDadosComp;
         }
 
@@ -689,6 +694,9 @@ namespace Migracao
                     mClassificacoes.Add(mClassificacao);
                 }
             }
+
+            reader?.Close();
+            andamentosCmd.Dispose();
 
             var classificacoesJaCadastradas = this.ClassificacoesJaCadastradas(mClassificacoes);
 
