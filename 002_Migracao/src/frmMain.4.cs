@@ -200,6 +200,7 @@ namespace Migracao
                     };
 
                     int cdGrupoAfinidade = dr.GetInt32Value(2);
+                    pedido.cdPedidoCausaGrupoAfinidade = cdGrupoAfinidade;
                     
                     // A missing or zero local group means the default "Pedidos" group is used. The
                     // first row that needs it creates or looks it up.
@@ -251,7 +252,7 @@ namespace Migracao
                 if (!PedidoJaEstaNoLawOffice(pedidosJaCadastrados, mPedido))
                     mPedido.cdPedidoCausa = service.IncluiPedido(service.Context, mPedido);
                 else
-                    mPedido.cdPedidoCausa = pedidosJaCadastrados.First(ped => ped.dsPedidoCausa == mPedido.dsPedidoCausa && ped.dsGrupoAfinidade == mPedido.dsGrupoAfinidade).cdPedidoCausa;
+                    mPedido.cdPedidoCausa = pedidosJaCadastrados.First(ped => ped.dsPedidoCausa.Trim() == mPedido.dsPedidoCausa.Trim() && ped.dsGrupoAfinidade == mPedido.dsGrupoAfinidade).cdPedidoCausa;
 
                 // Atualiza as referencias do pedido
                 AtualizaReferenciasDosPedidos(mPedido.dsPedidoCausa, mPedido.cdPedidoCausa);
