@@ -167,6 +167,7 @@ namespace Migracao
                   if (string.IsNullOrEmpty(rows[0].Cells["REF"].Text))//caso o item escolhido não possua um processoId mostre uma mensagem
                   {
                      MessageBox.Show("Este processo não possui um id cadastrado", "Migrador - Warning", MessageBoxButtons.OK);
+                     return;
                   }
                   // The form does its work in its constructor and returns results through areaId
                   // and the three lists. A single selection passes its REF. A batch passes 0, so
