@@ -186,13 +186,13 @@ namespace Migracao
                 strSQL += "					LEFT JOIN ProcessoNatureza ON Processos.ProcessoId = ProcessoNatureza.idProcesso)";
                 strSQL += "					LEFT JOIN ClasseProcesso ON Processos.cdClasseProcesso = ClasseProcesso.cdClasseProcesso))";
                 strSQL += "					";
-                // AND binds tighter than OR. In this branch, ProcessoFlagMorto=0 is therefore
-                // applied to the area test alone, not to the missing folder or client tests.
-                strSQL += " WHERE ProcessoFlagDel=0 and ( ";
+                // AND binds tighter than OR, so the OR tests are grouped in parentheses and
+                // ProcessoFlagMorto=0 applies to the folder, client and area tests alike.
+                strSQL += " WHERE ProcessoFlagDel=0 and ProcessoFlagMorto=0 and ( ";
                 strSQL += " (Pastas.PastaId is null) ";
                 strSQL += " or (Clientes.ClienteId is null) ";
                 strSQL += " or (Areas.AreaId is null) ";
-                strSQL += " AND ProcessoFlagMorto=0)";
+                strSQL += " )";
                 if (Connect.UsuarioId > 1)
                 {
                     strSQL += " AND Processos.UsuarioId=" + Connect.UsuarioId;
@@ -459,9 +459,9 @@ namespace Migracao
                         dt.Rows[dt.Rows.Count - 1][15] = (c.IsDBNull(18)) ? 0 : c.GetInt32Value(18);
                         dt.Rows[dt.Rows.Count - 1][16] = (c.IsDBNull(19)) ? 0 : c.GetInt32Value(19);
                         // cdProcesso comes from index 20 and feeds the migrated and not migrated
-                        // split. The grid column is typed int, so the "-" written for a null value
-                        // has to convert to that type.
-                        dt.Rows[dt.Rows.Count - 1][17] = (c.IsDBNull(20)) ? "-" : c.GetValue(20);
+                        // split. The grid column is typed int, so a null value is stored as 0, the
+                        // code of a case not migrated yet.
+                        dt.Rows[dt.Rows.Count - 1][17] = (c.IsDBNull(20)) ? 0 : c.GetValue(20);
 
                         // Area name and area id come from indexes 6 and 5. They are the same
                         // values as the A column, written again under named columns.
