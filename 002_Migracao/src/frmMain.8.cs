@@ -287,6 +287,7 @@ namespace Migracao
             }
             else
             {
+                cmbPasta.DataSource = null;
                 cmbPasta.Items.Clear();
                 cmbPasta.Enabled = false;
                 cmbPasta.SelectedIndex = -1;
