@@ -340,6 +340,7 @@ namespace Migracao
 				if(row.Cells["PastaId"].Text !="")
 				{
 					HabilitaTabPasta(true);
+					tabPastas.Visible = true;
 					txtPastaNome.Text = row.Cells["PastaNome"].Text;
 					PastaIdAtual = int.Parse(row.Cells["PastaId"].Text);
 				}
