@@ -70,6 +70,7 @@ namespace Migracao
                         mNaturezasCausa.Add(nat);
                 }
             }
+            dr?.Close();
         }
 
         // Pega a lista de Naturezas do LawOffice
@@ -125,6 +126,7 @@ namespace Migracao
             }
             else
                 throw new InvalidOperationException("Não há nenhum processo com essa natureza.");
+            dr?.Close();
 
             // Apos isso a natureza antiga sem grupo é removida da lista.
             mNaturezasCausa.Remove(natureza);
@@ -234,6 +236,7 @@ namespace Migracao
                         mPedidosCausa.Add(pedido);
                 }
             }
+            dr?.Close();
         }
 
         // Pega a lista de Pedidos do LawOffice
@@ -366,6 +369,7 @@ namespace Migracao
                         mFaseProcessos.Add(fase);
                 }
             }
+            dr?.Close();
         }
 
         // Pega a lista de Fases do LawOffice, apenas uma vez
@@ -415,6 +419,7 @@ namespace Migracao
             }
             else
                 throw new InvalidOperationException("Não há nenhum processo com essa fase.");
+            dr?.Close();
 
             // Apos isso a fase antiga sem grupo é removida da lista.
             mFaseProcessos.Remove(fase);
@@ -525,6 +530,7 @@ namespace Migracao
 
             while (dr.Read())
                 lista.Add(dr.GetInt32Value(0));
+            dr?.Close();
 
             if (!lista.Contains(mNatureza.cdNaturezaCausa))
             {
@@ -578,6 +584,7 @@ namespace Migracao
                 idDecisao = dr.GetInt32Value(0);
             else
                 throw new InvalidOperationException("Houve um problema ao obter o Decisao através do nome.");
+            dr?.Close();
 
             //Atualiza no banco de origem
             OleDbCommand cmd = new OleDbCommand(@"UPDATE ProcessoDecisoes 
@@ -614,6 +621,7 @@ namespace Migracao
                 idDadoComplementar = dr.GetInt32Value(0);
             else
                 throw new InvalidOperationException("Houve um problema ao obter o Dado Complementar através do nome.");
+            dr?.Close();
 
             //Atualiza no banco de origem processo dado complementar
             OleDbCommand cmd = new OleDbCommand(@"UPDATE ProcessoDadoComplementar 
@@ -647,6 +655,7 @@ namespace Migracao
                 idPedido = dr.GetInt32Value(0);
             else
                 throw new InvalidOperationException("Houve um problema ao obter o pedido através do nome.");
+            dr?.Close();
 
             //Atualiza no banco de origem processo pedido
             OleDbCommand cmd2 = new OleDbCommand(@"UPDATE ProcessoPedidos 
