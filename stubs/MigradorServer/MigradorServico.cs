@@ -25,6 +25,7 @@ namespace MigradorServer
         readonly List<MRito> ritos;
         readonly List<MPais> paises;
         readonly List<MClienteBase> clientes = new List<MClienteBase>();
+        readonly Dictionary<int, MClienteMigracao> clientesMigrados = new Dictionary<int, MClienteMigracao>();
         readonly List<MDecisao> decisoes = new List<MDecisao>();
         readonly List<MParamDadoComplementar> dadosComplementares = new List<MParamDadoComplementar>();
         readonly List<MNaturezaCausa> naturezas = new List<MNaturezaCausa>();
@@ -101,6 +102,7 @@ namespace MigradorServer
                 nrSituacao = SituacaoDeCliente.Ativo,
             };
             clientes.Add(cliente);
+            clientesMigrados[cliente.cdCliente] = c;
             return cliente.cdCliente;
         }
 

@@ -227,6 +227,8 @@ namespace Migracao.Tests
         [Fact]
         public void CloseArchiveAndDelete_MoveTheCasesToTheirTabs()
         {
+            // Case 2 has no folder (it lists as incomplete until archived) and a null server code.
+            new Migracao.DataAccess.DataAccess(staging.Ci).ExecuteNonQuery("UPDATE Processos SET PastaId = NULL, cdProcesso = NULL WHERE ProcessoId = 2");
             Comando("cmdAutoRefresh2", "cmdMainMenu");
             Executa("atribEncerrado1");
             Seleciona(2);
@@ -236,7 +238,7 @@ namespace Migracao.Tests
             Executa("excluiprocesso1");
 
             Assert.Equal("-1|0|-1", Le("SELECT ProcessoFlagEncerrado||'|'||ProcessoFlagMorto||'|'||ProcessoFlagDel FROM Processos WHERE ProcessoId = 1"));
-            Assert.Equal(new[] { new[] { 3 }, new[] { 2 }, new[] { 3 }, new[] { 1 } }, new[] { 0, 4, 5, 6 }.Select(Aba).ToArray());
+            Assert.Equal(new[] { new[] { 3 }, new int[0], new[] { 2 }, new[] { 3 }, new[] { 1 } }, new[] { 0, 2, 4, 5, 6 }.Select(Aba).ToArray());
         }
 
         [Fact]

@@ -1,8 +1,10 @@
 extern alias MigracaoAsm;
 
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
+using System.ServiceModel;
 using System.Windows.Forms;
 using Janus.Windows.GridEX;
 using Janus.Windows.UI.CommandBars;
@@ -18,11 +20,13 @@ namespace Migracao.Tests
     // is already exported and has no address.
     public class ClientesTests : IClassFixture<MigradorServerFixture>, IDisposable
     {
+        readonly MigradorServerFixture server;
         readonly Staging staging;
         readonly ConnectInfo ci;
 
         public ClientesTests(MigradorServerFixture server)
         {
+            this.server = server;
             staging = new Staging(server.Url);
             ci = staging.Ci;
         }
@@ -257,6 +261,8 @@ namespace Migracao.Tests
                 var servico = staging.Servico();
                 var noServidor = servico.ListaClientesAtivos(servico.Logon("migrador", "migrador", "ESCRITORIO"));
                 Assert.Equal("12345678909", noServidor.Single(c => c.cdCliente.ToString() == cd1).dsCPFCNPJ);
+                var telefone = Campo<Dictionary<int, MClienteMigracao>>(Campo<ServiceHost[]>(server, "hosts")[0].SingletonInstance, "clientesMigrados")[int.Parse(cd1)].Telefones.Single();
+                Assert.Equal("11|999990001", telefone.nrDDD + "|" + telefone.nrTelefone); // stored as "99999-0001"
                 Assert.Equal("Comércio Paulista Ltda", noServidor.Single(c => c.cdCliente.ToString() == cd2).dsNome);
                 Assert.Equal(cd1, Linha(tela, 1).Cells["cdCliente"].Text);
             }

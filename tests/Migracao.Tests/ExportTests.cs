@@ -73,9 +73,9 @@ namespace Migracao.Tests
         [Fact]
         public void ExportarProcessos_SendsTheCheckedCaseWithItsChildrenAsCorrectedAndMarksThemMigrated()
         {
-            // A number over 30 characters, a wrong CPF, and no expectation or claim currency.
+            // A number over 30 characters, a wrong CPF, no expectation or claim currency, and a claim in affinity group 7.
             staging.Scalar(@"UPDATE Processos SET ProcessoNumero = '0001234-56.2020.8.26.0100 (antigo)', nrExitoPerda = NULL WHERE ProcessoId = 1;
-                UPDATE Parte SET dsCPF = '123.456.789-00' WHERE cdParte = 1; UPDATE ProcessoPedidos SET Moeda = NULL");
+                UPDATE Parte SET dsCPF = '123.456.789-00' WHERE cdParte = 1; UPDATE ProcessoPedidos SET Moeda = NULL; UPDATE Pedidos SET cdGrupoAfinidade = 7 WHERE idPedido = 1");
             using (var tela = new frmMain(staging.Ci))
             {
                 var dialogos = Exporta(tela, v => v.StartsWith("0001234") ? "0001234-56.2020.8.26.0100" : "52998224725");
@@ -85,6 +85,7 @@ namespace Migracao.Tests
                 var processo = NoServidor(cd);
                 Assert.Equal(new object[] { "Silva x Banco Central", "0001234-56.2020.8.26.0100", 10, 11, ExpectavivaReivindicacao.None, Moeda.Real },
                     new object[] { processo.dsTitulo, processo.dsNumeroExterno, processo.cdResponsavelMigracao, processo.CoResponsavelMigracao.Single(), processo.nrExitoPerda, processo.Pedidos[0].nrMoedaSolicitado });
+                Assert.Equal(7, Campo<List<MPedidoCausa>>(Servidor, "pedidos").Single(p => p.dsPedidoCausa == "Danos morais").cdPedidoCausaGrupoAfinidade);
                 Assert.Equal("0001234-56.2020.8.26.0100", Le("SELECT ProcessoNumero FROM Processos WHERE ProcessoId = 1"));
                 Assert.Equal(new[] { "52998224725", "33.000.167/0001-01" }, processo.Partes.Select(p => p.dsCPFCNPJ));
                 Assert.Equal(new[] { 2, 1, 1, 2, 1, 2, 1, 1, 1 }, new[] { processo.Andamentos.Length, processo.Agenda.AtividadesExternas.Length, processo.Agenda.Audiencias.Length,
@@ -105,10 +106,13 @@ namespace Migracao.Tests
         public void ExportarProcessos_TakesTheCodesOfWhatTheServerHasAndASecondRunSendsNothing()
         {
             int vara = client.IncluiDadoComplementar(ctx, new MParamDadoComplementar { dsNome = "Vara de origem", nrTipoCampo = TipoDadoComplementar.CaixaTexto, nrTamanho = 50 });
+            int dano = client.IncluiPedido(ctx, new MPedidoCausa { dsPedidoCausa = "Dano moral " });
+            staging.Scalar("UPDATE Pedidos SET dsPedido = 'Dano moral' WHERE idPedido = 1");
             using (var tela = new frmMain(staging.Ci))
             {
                 Exporta(tela);
                 Assert.Equal(vara + "|" + vara, Le("SELECT d.cdParamDadoComplementar || '|' || p.cdParamDadoComplementar FROM DadoComplementar d, ProcessoDadoComplementar p WHERE p.idProcesso = 1"));
+                Assert.Equal(dano + "|" + dano, Le("SELECT d.cdPedido || '|' || p.cdPedido FROM Pedidos d, ProcessoPedidos p WHERE d.idPedido = 1 AND p.idPedido = 1"));
                 int enviados = Campo<int>(Servidor, "ultimoId");
 
                 Assert.Equal(new[] { "", "" }, Exporta(tela));
