@@ -40,7 +40,7 @@ namespace Migracao.Tests
         [Fact]
         public void ReturnDataTable_ReadsAccessJoinsAsJetDoes()
         {
-            // The export's query shape (frmMain.3): nested joins, a column selected twice, a count
+            // The export's query shape (frmMain.ExportarProcessos): nested joins, a column selected twice, a count
             // subquery read with an (int) cast, a Yes/No column and a #date# literal.
             var casos = data.ReturnDataTable(@"SELECT Processos.ProcessoId AS id, ProcessoNumero, Processos.ProcessoNumero, ProcessoFlagEncerrado,
                     (SELECT COUNT(*) FROM Responsaveis WHERE ProcessoId = Processos.ProcessoId) AS [HasResponsaveis], #01/31/1973# AS Date2
@@ -78,7 +78,7 @@ namespace Migracao.Tests
         [Fact]
         public void ExecuteNonQuery_BindsValuesByPosition()
         {
-            // Names are labels only; @dsNatureza appears twice but takes one value (frmMain.4).
+            // Names are labels only; @dsNatureza appears twice but takes one value (frmMain.ExportarCatalogos).
             data.ExecuteNonQuery(@"INSERT INTO ProcessoNatureza (idProcesso, idNatureza, cdNatureza, dsNatureza, nrGrupoNatureza)
                     SELECT Processos.ProcessoId, @cdNatureza, @idNatureza, @dsNatureza, @nrGrupoNatureza
                     FROM Processos WHERE INaturezaProcesso = @dsNatureza AND ProcessoTipo = @nrTipo",
