@@ -66,134 +66,131 @@ namespace Migracao.Jobs
 
                 // The whole service call and every insert and update run on the pool thread,
                 // like the two reads above.
-                new Action(() =>
+                using (var srv = new ServiceFactory(_ci))
                 {
-                    using (var srv = new ServiceFactory(_ci))
+                    // obtem clientes do LO
+                    Progresso = "Obtendo lista de clientes do Lawoffice.";
+                    MClienteBase[] cliLo = srv.InnerService.ListaClientesAtivos(srv.Context);
+
+                    // When the service returns no active clients, nothing is written and the
+                    // counters are left as they were.
+                    if (cliLo.Any())
                     {
-                        // obtem clientes do LO
-                        Progresso = "Obtendo lista de clientes do Lawoffice.";
-                        MClienteBase[] cliLo = srv.InnerService.ListaClientesAtivos(srv.Context);
+                        // remove os clientes que ja estão no controle da migracao
+                        Progresso = "Comparando listas de clientes para excluir registros duplicados.";
+                        // The filter scans the whole list of known codes for each client, so a
+                        // service client is dropped when any row in Clientes already holds its
+                        // cdCliente.
+                        cliLo = cliLo.Where(
+                            x =>
+                                idsClientesJaIntegrados.All(xx => xx != x.cdCliente))
+                            .ToArray();
 
-                        // When the service returns no active clients, nothing is written and the
-                        // counters are left as they were.
-                        if (cliLo.Any())
+                        // clientes que ja estão no LO, mas nao na lista do migrador
+                        IEnumerable<MClienteBase> listOfClientesJaNoLO = cliLo.Where(cli => nrsClientesJaIntegrados.Contains(cli.nrCliente));
+                        // The set of clients to update is a deferred query over the array as
+                        // it stood before this line. It is evaluated again in each Contains,
+                        // in the total count and in the update loop, and each pass still sees
+                        // the earlier array. The new array therefore holds only the clients
+                        // that have no local row with a matching nrClienteLO.
+                        cliLo = cliLo.Where(cli => !listOfClientesJaNoLO.Contains(cli)).ToArray();
+
+                        // The total is inserts plus updates, and ContadorAtual is raised once
+                        // per client in both loops. For example, 30 new clients and 5 known by
+                        // number give a total of 35.
+                        ContadorTotal = cliLo.Count() + listOfClientesJaNoLO.Count();
+                        ContadorAtual = 0;
+
+                        foreach (MClienteBase cli in cliLo)
                         {
-                            // remove os clientes que ja estão no controle da migracao
-                            Progresso = "Comparando listas de clientes para excluir registros duplicados.";
-                            // The filter scans the whole list of known codes for each client, so a
-                            // service client is dropped when any row in Clientes already holds its
-                            // cdCliente.
-                            cliLo = cliLo.Where(
-                                x =>
-                                    idsClientesJaIntegrados.All(xx => xx != x.cdCliente))
-                                .ToArray();
-
-                            // clientes que ja estão no LO, mas nao na lista do migrador
-                            IEnumerable<MClienteBase> listOfClientesJaNoLO = cliLo.Where(cli => nrsClientesJaIntegrados.Contains(cli.nrCliente));
-                            // The set of clients to update is a deferred query over the array as
-                            // it stood before this line. It is evaluated again in each Contains,
-                            // in the total count and in the update loop, and each pass still sees
-                            // the earlier array. The new array therefore holds only the clients
-                            // that have no local row with a matching nrClienteLO.
-                            cliLo = cliLo.Where(cli => !listOfClientesJaNoLO.Contains(cli)).ToArray();
-
-                            // The total is inserts plus updates, and ContadorAtual is raised once
-                            // per client in both loops. For example, 30 new clients and 5 known by
-                            // number give a total of 35.
-                            ContadorTotal = cliLo.Count() + listOfClientesJaNoLO.Count();
-                            ContadorAtual = 0;
-
-                            foreach (MClienteBase cli in cliLo)
+                            Progresso = cli.dsNome;
+                            OleDbParameter[] parameter =
                             {
-                                Progresso = cli.dsNome;
-                                OleDbParameter[] parameter =
-                                {
-                                DataHelpers.CreateOleDbParameter("@ClienteTipoPessoa", (int) cli.nrTipoCliente),
-                                DataHelpers.CreateOleDbParameter("@ClienteArea", 0),
-                                DataHelpers.CreateOleDbParameter("@ClienteNomeRazao", StringHelpers.GetStringWithMaxLenth(cli.dsNome, 100)),
-                                DataHelpers.CreateOleDbParameter("@ClienteApelidoFantasia", StringHelpers.GetStringWithMaxLenth(cli.dsApelido, 40)),
-                                DataHelpers.CreateOleDbParameter("@ClienteCpfCnpj", cli.dsCPFCNPJ),
-                                DataHelpers.CreateOleDbParameter("@ClienteRgIE", ""),
-                                DataHelpers.CreateOleDbParameter("@ClienteEmail", StringHelpers.GetStringWithMaxLenth(cli.dsEmail, 40)),
-                                DataHelpers.CreateOleDbParameter("@ClienteDiaFatura", 10),
-                                DataHelpers.CreateOleDbParameter("@ClienteSituacao", (int) cli.nrSituacao),
-                                DataHelpers.CreateOleDbParameter("@ClientePendencias", null),
-                                DataHelpers.CreateOleDbParameter("@cdCliente", cli.cdCliente),
-                                DataHelpers.CreateOleDbParameter("@ClienteIdOriginal", null),
-                                DataHelpers.CreateOleDbParameter("@cdg_original", null),
-                                DataHelpers.CreateOleDbParameter("@nrClienteLO", cli.nrCliente)
-                            };
-                                // Each insert runs on its own with no wrapping transaction. If one
-                                // fails, the rows already inserted stay in place and the rest of
-                                // the loop is abandoned.
-                                _data.ExecuteNonQuery(
-                                    @"INSERT INTO Clientes ( ClienteTipoPessoa ,ClienteArea ,ClienteNomeRazao ,ClienteApelidoFantasia ,ClienteCpfCnpj ,ClienteRgIE ,ClienteEmail ,ClienteDiaFatura ,ClienteSituacao ,ClientePendencias ,cdCliente ,ClienteIdOriginal ,cdg_original, nrClienteLO)
-            VALUES  ( @ClienteTipoPessoa,
-                      @ClienteArea,
-                      @ClienteNomeRazao,
-                      @ClienteApelidoFantasia,
-                      @ClienteCpfCnpj,
-                      @ClienteRgIE,
-                      @ClienteEmail,
-                      @ClienteDiaFatura,
-                      @ClienteSituacao,
-                      @ClientePendencias,
-                      @cdCliente,
-                      @ClienteIdOriginal,
-                      @cdg_original,
-                      @nrClienteLO
-                    );", parameter);
+                            DataHelpers.CreateOleDbParameter("@ClienteTipoPessoa", (int) cli.nrTipoCliente),
+                            DataHelpers.CreateOleDbParameter("@ClienteArea", 0),
+                            DataHelpers.CreateOleDbParameter("@ClienteNomeRazao", StringHelpers.GetStringWithMaxLenth(cli.dsNome, 100)),
+                            DataHelpers.CreateOleDbParameter("@ClienteApelidoFantasia", StringHelpers.GetStringWithMaxLenth(cli.dsApelido, 40)),
+                            DataHelpers.CreateOleDbParameter("@ClienteCpfCnpj", cli.dsCPFCNPJ),
+                            DataHelpers.CreateOleDbParameter("@ClienteRgIE", ""),
+                            DataHelpers.CreateOleDbParameter("@ClienteEmail", StringHelpers.GetStringWithMaxLenth(cli.dsEmail, 40)),
+                            DataHelpers.CreateOleDbParameter("@ClienteDiaFatura", 10),
+                            DataHelpers.CreateOleDbParameter("@ClienteSituacao", (int) cli.nrSituacao),
+                            DataHelpers.CreateOleDbParameter("@ClientePendencias", null),
+                            DataHelpers.CreateOleDbParameter("@cdCliente", cli.cdCliente),
+                            DataHelpers.CreateOleDbParameter("@ClienteIdOriginal", null),
+                            DataHelpers.CreateOleDbParameter("@cdg_original", null),
+                            DataHelpers.CreateOleDbParameter("@nrClienteLO", cli.nrCliente)
+                        };
+                            // Each insert runs on its own with no wrapping transaction. If one
+                            // fails, the rows already inserted stay in place and the rest of
+                            // the loop is abandoned.
+                            _data.ExecuteNonQuery(
+                                @"INSERT INTO Clientes ( ClienteTipoPessoa ,ClienteArea ,ClienteNomeRazao ,ClienteApelidoFantasia ,ClienteCpfCnpj ,ClienteRgIE ,ClienteEmail ,ClienteDiaFatura ,ClienteSituacao ,ClientePendencias ,cdCliente ,ClienteIdOriginal ,cdg_original, nrClienteLO)
+        VALUES  ( @ClienteTipoPessoa,
+                  @ClienteArea,
+                  @ClienteNomeRazao,
+                  @ClienteApelidoFantasia,
+                  @ClienteCpfCnpj,
+                  @ClienteRgIE,
+                  @ClienteEmail,
+                  @ClienteDiaFatura,
+                  @ClienteSituacao,
+                  @ClientePendencias,
+                  @cdCliente,
+                  @ClienteIdOriginal,
+                  @cdg_original,
+                  @nrClienteLO
+                );", parameter);
 
-                                ContadorAtual++;
-                            }
+                            ContadorAtual++;
+                        }
 
-                            // atualiza os clientes que ja estam na lista do LO e no migrador, mas que não estão no controle
-                            foreach (MClienteBase cli in listOfClientesJaNoLO)
+                        // atualiza os clientes que ja estam na lista do LO e no migrador, mas que não estão no controle
+                        foreach (MClienteBase cli in listOfClientesJaNoLO)
+                        {
+                            Progresso = cli.dsNome;
+                            OleDbParameter[] parameter =
                             {
-                                Progresso = cli.dsNome;
-                                OleDbParameter[] parameter =
-                                {
-                                DataHelpers.CreateOleDbParameter("@ClienteTipoPessoa", (int) cli.nrTipoCliente),
-                                DataHelpers.CreateOleDbParameter("@ClienteArea", 0),
-                                DataHelpers.CreateOleDbParameter("@ClienteNomeRazao", StringHelpers.GetStringWithMaxLenth(cli.dsNome, 100)),
-                                DataHelpers.CreateOleDbParameter("@ClienteApelidoFantasia", StringHelpers.GetStringWithMaxLenth(cli.dsApelido, 40)),
-                                DataHelpers.CreateOleDbParameter("@ClienteCpfCnpj", cli.dsCPFCNPJ),
-                                DataHelpers.CreateOleDbParameter("@ClienteRgIE", ""),
-                                DataHelpers.CreateOleDbParameter("@ClienteEmail", StringHelpers.GetStringWithMaxLenth(cli.dsEmail, 40)),
-                                DataHelpers.CreateOleDbParameter("@ClienteDiaFatura", 10),
-                                DataHelpers.CreateOleDbParameter("@ClienteSituacao", (int) cli.nrSituacao),
-                                DataHelpers.CreateOleDbParameter("@ClientePendencias", null),
-                                DataHelpers.CreateOleDbParameter("@cdCliente", cli.cdCliente),
-                                DataHelpers.CreateOleDbParameter("@nrCliente", cli.nrCliente)
-                            };
-                                // The match is on nrClienteLO, and cdCliente is overwritten with
-                                // the service value. Every local row sharing that number is
-                                // updated, and afterwards the client is excluded by the cdCliente
-                                // check on later runs.
-                                _data.ExecuteNonQuery(
-                                    @"UPDATE Clientes 
-                set ClienteTipoPessoa = @ClienteTipoPessoa
-                ,ClienteArea = @ClienteArea
-                ,ClienteNomeRazao = @ClienteNomeRazao
-                ,ClienteApelidoFantasia = @ClienteApelidoFantasia
-                ,ClienteCpfCnpj = @ClienteCpfCnpj
-                ,ClienteRgIE = @ClienteRgIE
-                ,ClienteEmail = @ClienteEmail
-                ,ClienteDiaFatura = @ClienteDiaFatura
-                ,ClienteSituacao = @ClienteSituacao
-                ,ClientePendencias = @ClientePendencias
-                ,cdCliente =  @cdCliente                                                              
-                WHERE nrClienteLO = @nrCliente",
-                                    parameter);
+                            DataHelpers.CreateOleDbParameter("@ClienteTipoPessoa", (int) cli.nrTipoCliente),
+                            DataHelpers.CreateOleDbParameter("@ClienteArea", 0),
+                            DataHelpers.CreateOleDbParameter("@ClienteNomeRazao", StringHelpers.GetStringWithMaxLenth(cli.dsNome, 100)),
+                            DataHelpers.CreateOleDbParameter("@ClienteApelidoFantasia", StringHelpers.GetStringWithMaxLenth(cli.dsApelido, 40)),
+                            DataHelpers.CreateOleDbParameter("@ClienteCpfCnpj", cli.dsCPFCNPJ),
+                            DataHelpers.CreateOleDbParameter("@ClienteRgIE", ""),
+                            DataHelpers.CreateOleDbParameter("@ClienteEmail", StringHelpers.GetStringWithMaxLenth(cli.dsEmail, 40)),
+                            DataHelpers.CreateOleDbParameter("@ClienteDiaFatura", 10),
+                            DataHelpers.CreateOleDbParameter("@ClienteSituacao", (int) cli.nrSituacao),
+                            DataHelpers.CreateOleDbParameter("@ClientePendencias", null),
+                            DataHelpers.CreateOleDbParameter("@cdCliente", cli.cdCliente),
+                            DataHelpers.CreateOleDbParameter("@nrCliente", cli.nrCliente)
+                        };
+                            // The match is on nrClienteLO, and cdCliente is overwritten with
+                            // the service value. Every local row sharing that number is
+                            // updated, and afterwards the client is excluded by the cdCliente
+                            // check on later runs.
+                            _data.ExecuteNonQuery(
+                                @"UPDATE Clientes 
+            set ClienteTipoPessoa = @ClienteTipoPessoa
+            ,ClienteArea = @ClienteArea
+            ,ClienteNomeRazao = @ClienteNomeRazao
+            ,ClienteApelidoFantasia = @ClienteApelidoFantasia
+            ,ClienteCpfCnpj = @ClienteCpfCnpj
+            ,ClienteRgIE = @ClienteRgIE
+            ,ClienteEmail = @ClienteEmail
+            ,ClienteDiaFatura = @ClienteDiaFatura
+            ,ClienteSituacao = @ClienteSituacao
+            ,ClientePendencias = @ClientePendencias
+            ,cdCliente =  @cdCliente                                                              
+            WHERE nrClienteLO = @nrCliente",
+                                parameter);
 
-                                ContadorAtual++;
+                            ContadorAtual++;
 
-                                // atualiza a tabela de partes
-                                AtualizarParte(cli);
-                            }
+                            // atualiza a tabela de partes
+                            AtualizarParte(cli);
                         }
                     }
-                }).Invoke();
+                }
             }, _cts.Token);
         }
 
