@@ -9,9 +9,17 @@ mkdir -p tests/out
 status=0
 for asm in tests/*/bin/Release/net48/*.Tests.dll; do
   name=$(basename "$asm" .dll)
-  rm -f "tests/out/$name.xml"
-  # A test process that fails, crashes or hangs (15 minutes) fails the run.
-  timeout 900 xvfb-run -a mono "$runner" "$asm" -noshadow -xml "tests/out/$name.xml" "$@" || status=1
+  # Mono itself now and then crashes natively (a double free in mono_free_method was seen) and then
+  # hangs in its crash reporter; such a process is run again, up to three times. A failed test, any
+  # other death or a hang (5 minutes) fails the run.
+  for try in 1 2 3; do
+    rc=0
+    rm -f "tests/out/$name.xml"
+    timeout 300 xvfb-run -a mono "$runner" "$asm" -noshadow -xml "tests/out/$name.xml" "$@" 2>&1 | tee "tests/out/$name.log" || rc=$?
+    grep -q "Native Crash Reporting" "tests/out/$name.log" || break
+    echo "$name: Mono crashed natively; running it again" >&2
+  done
+  [ $rc -eq 0 ] || status=1
 done
 python3 - <<'PY'
 import glob, xml.etree.ElementTree as ET
