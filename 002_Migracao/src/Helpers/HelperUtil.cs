@@ -474,23 +474,13 @@ namespace Migracao.Helpers
         /// </summary>
         public static string LimpaTelefone(string sTelefone)
         {
-            if (sTelefone == null || !IsNumeric(LimpaCpfCnpj(sTelefone)))
+            string digitos = sTelefone == null ? null : LimpaCpfCnpj(sTelefone);
+            if (!IsNumeric(digitos))
             {
                 return "11111111";
             }
-            string retorno = string.Empty;
 
-            foreach (char s in sTelefone)
-            {
-                // Every character that is not a digit is dropped.
-                if (ValidaNumero(s.ToString()))
-                {
-                    retorno += s.ToString();
-                }
-
-            }
-
-            return retorno;
+            return digitos;
         }
 
         public static bool IsNumeric(string value)
