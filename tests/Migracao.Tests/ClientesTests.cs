@@ -4,7 +4,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
-using System.ServiceModel;
 using System.Windows.Forms;
 using Janus.Windows.GridEX;
 using Janus.Windows.UI.CommandBars;
@@ -261,7 +260,7 @@ namespace Migracao.Tests
                 var servico = staging.Servico();
                 var noServidor = servico.ListaClientesAtivos(servico.Logon("migrador", "migrador", "ESCRITORIO"));
                 Assert.Equal("12345678909", noServidor.Single(c => c.cdCliente.ToString() == cd1).dsCPFCNPJ);
-                var telefone = Campo<Dictionary<int, MClienteMigracao>>(Campo<ServiceHost[]>(server, "hosts")[0].SingletonInstance, "clientesMigrados")[int.Parse(cd1)].Telefones.Single();
+                var telefone = Campo<Dictionary<int, MClienteMigracao>>(server.Servidor, "clientesMigrados")[int.Parse(cd1)].Telefones.Single();
                 Assert.Equal("11|999990001", telefone.nrDDD + "|" + telefone.nrTelefone); // stored as "99999-0001"
                 Assert.Equal("Comércio Paulista Ltda", noServidor.Single(c => c.cdCliente.ToString() == cd2).dsNome);
                 Assert.Equal(cd1, Linha(tela, 1).Cells["cdCliente"].Text);

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
-using System.ServiceModel;
 using System.Windows.Forms;
 using Janus.Windows.GridEX;
 using Janus.Windows.UI.CommandBars;
@@ -41,7 +40,7 @@ namespace Migracao.Tests
 
         static T Campo<T>(object o, string nome) => (T)o.GetType().GetField(nome, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
 
-        object Servidor => Campo<ServiceHost[]>(server, "hosts")[0].SingletonInstance;
+        object Servidor => server.Servidor;
 
         // What the stand-in server stored for that case.
         MProcessoMigracao NoServidor(int cdProcesso) => Campo<Dictionary<int, MProcessoMigracao>>(Servidor, "processos")[cdProcesso];

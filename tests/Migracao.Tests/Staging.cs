@@ -83,6 +83,9 @@ namespace Migracao.Tests
             Url = "http://127.0.0.1:" + porta + "/";
         }
 
+        // The stand-in's service object, whose store the tests read.
+        internal object Servidor => hosts[0].SingletonInstance;
+
         static int PortaLivre()
         {
             var livre = new TcpListener(IPAddress.Loopback, 0);
