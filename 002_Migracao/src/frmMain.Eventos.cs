@@ -63,9 +63,7 @@ namespace Migracao
                 //Cliente - Envolvidos - [P] \\
                 if (e.Row.Cells["P"].Text == "")
                 {
-                  
-                    // P only changes its icon and is never added to pendencia, so it does not
-                    // affect the row status.
+                    pendencia = pendencia + 1;
                     e.Row.Cells["P"].ImageIndex = 3;
                 }
                 else
@@ -149,9 +147,9 @@ namespace Migracao
                 }
 
                 // This check must stay after the Revisado/Pendencia branch because it overrides
-                // it. Only a count of exactly 5 becomes "Não Revisado". With the seven counted
-                // checks (A, C, F, R, Pa, sitResponsavel, T), a count of 6 or 7 stays "Pendencia".
-                if (pendencia == 5)
+                // it. Of the eight counted checks (A, C, P, F, R, Pa, sitResponsavel, T), a count
+                // of 5 or more becomes "Não Revisado".
+                if (pendencia >= 5)
                 {
                     e.Row.Cells["status"].ImageIndex = 2;
                     e.Row.Cells["status"].Text = "Não Revisado";
