@@ -278,9 +278,7 @@ namespace Migracao
                 strSQL += "					LEFT JOIN ClasseProcesso ON Processos.cdClasseProcesso = ClasseProcesso.cdClasseProcesso)";
                 strSQL += "					";
                 strSQL += " WHERE ProcessoFlagDel=0";
-                // Archived means the dead flag is set and the closed flag is not. A case with both
-                // flags set shows in neither tab 4 nor tab 5.
-                strSQL += " AND ProcessoFlagMorto<>0 and ProcessoFlagEncerrado=0";
+                strSQL += " AND ProcessoFlagMorto<>0";
                 if (Connect.UsuarioId > 1)
                 {
                     strSQL += " AND Processos.UsuarioId=" + Connect.UsuarioId;
