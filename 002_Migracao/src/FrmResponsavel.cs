@@ -76,8 +76,9 @@ namespace Migracao
       {
         var erroView = new Erro(ex);
         erroView.ShowDialog(this);
-        // On a load failure the dialog is never shown, and cdArea and the passed objects stay as
-        // they were.
+        // On a load failure the dialog is never shown: cdArea = -1 reports the choice as
+        // abandoned, and the passed objects stay as they were.
+        cdArea = -1;
         return;
       }
 
@@ -220,8 +221,8 @@ namespace Migracao
         var area = (FuncComCheck)this.gFuncionario.GetRows()[this.gFuncionario.Row].DataRow;
         var funcionarios = (FuncComCheck[])this.gFuncionario.DataSource;
 
-        // Only a responsible or co-responsible can become approver, but clicking any row still
-        // clears the approver on all other rows.
+        // Only a responsible or co-responsible can become approver; toggling it clears the
+        // approver on all other rows.
         if (area.checkResp || area.checkcoResp)
         {
           area.checkHoras = !area.checkHoras;
@@ -229,7 +230,7 @@ namespace Migracao
 
         foreach (FuncComCheck func in funcionarios)
         {
-          if (area != func)
+          if (area != func && (area.checkResp || area.checkcoResp))
           {
             func.checkHoras = false;
           }
