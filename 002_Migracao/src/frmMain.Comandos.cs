@@ -95,6 +95,7 @@ namespace Migracao
             if (rows.Length < 1)//caso nenhum processo tenha sido selecionado
             {
                MessageBox.Show("Selecione um processo.", "Warning", MessageBoxButtons.OK);
+               return;
             }
             if (rows.Length > 1)//caso mais que 1 processo tenha sido selecionado
             {
@@ -517,8 +518,10 @@ namespace Migracao
                }
 
                #region mensagem+flag auto-update
-
-
+               if (cmdAutoRefresh.Checked == Janus.Windows.UI.InheritableBoolean.True)
+               {
+                  RefreshProcessos(TabProcessos.SelectedIndex, ref TotalProcessos);
+               }
                MessageBox.Show(rows.Length + " Processo(s) Atualizado(s)");
                rows = null;
                return;
@@ -618,13 +621,12 @@ namespace Migracao
             // frmUsuarioMigrador returns the chosen user through userId. Connect is passed by ref,
             // so the form can replace it.
             frmUsuarioMigrador f = new frmUsuarioMigrador(ref Connect , ref userId);
-            
+            if (userId == 0) return;//nenhum usuário escolhido
+
             int i = 0;
             OleDbCommand com = new OleDbCommand("Update Processos set UsuarioId=? where ProcessoId=? ", Connect.cn);
             gdTodos.SelectedItems.Clear();
 
-            // The confirmation is asked even if userId came back as 0. Confirming then writes 0 to
-            // every selected case.
             if (MessageBox.Show("Deseja realmente atribuir esse(s) " + rows.Length + " processo(s) para o usuário selecionado ?", "Migrador Minonix", MessageBoxButtons.YesNo) == DialogResult.Yes)
             {
                for(i = 0;i < rows.Length ; i++)
