@@ -99,6 +99,38 @@ namespace Migracao.Tests
             Assert.Equal("Conhecimento", Linha(1).Cells["dsFase"].Text);
         }
 
+        // A missing folder is a gap, a case with nothing assigned is not reviewed, and an archived case lists under
+        // Arquivo Morto even when it is also closed.
+        [Fact]
+        public void StatusAndTabs_CountAMissingFolderAndListEveryArchivedCase()
+        {
+            var dados = new Migracao.DataAccess.DataAccess(staging.Ci);
+            dados.ExecuteNonQuery("UPDATE Processos SET PastaId = NULL WHERE ProcessoId = 1");
+            dados.ExecuteNonQuery("UPDATE Processos SET ClienteId = NULL, PastaId = NULL, AreaId = NULL, ProcessoTipo = 0 WHERE ProcessoId = 2");
+            dados.ExecuteNonQuery("UPDATE Processos SET ProcessoFlagMorto = -1 WHERE ProcessoId = 3");
+            Comando("refresh1");
+
+            Assert.Equal(new[] { "Pendencia", "Não Revisado" }, new[] { 1, 2 }.Select(p => Linha(p).Cells["status"].Text));
+            Assert.Equal(new[] { new[] { 1, 2 }, new[] { 3 } }, new[] { 2, 4 }.Select(Aba).ToArray());
+        }
+
+        // Usuário migrador closed without a choice writes nothing; Partes with no case selected warns once; Pastas
+        // with Auto-Refresh on shows the new folder at once.
+        [Fact]
+        public void Commands_WriteNothingWithoutAChoiceWarnOnceAndRefreshWhenAsked()
+        {
+            Executa("atribProcessoUsuario1");
+            Assert.Equal("1", Le("SELECT UsuarioId FROM Processos WHERE ProcessoId = 1"));
+
+            Grade.SelectedItems.Clear();
+            Assert.Equal(new[] { "Warning" }, Executa("atribPartes1"));
+
+            Comando("cmdAutoRefresh2", "cmdMainMenu");
+            Seleciona(2);
+            Executa("atribPastas1", f => { Campo<GridEX>(f, "gdPastas").GetRows().Single(r => r.Cells["PastaId"].Text == "3").IsChecked = true; Clica(f, "btAtribuir"); });
+            Assert.Equal("3", Linha(2).Cells["P"].Text);
+        }
+
         [Fact]
         public void SelectSameValue_ChecksTheRowsOfTheSelectedRowsClient()
         {
@@ -181,8 +213,9 @@ namespace Migracao.Tests
             {
                 var grade = Campo<GridEX>(f, "gFuncionario");
                 ClicaCelula(grade, 0, 0);
-                ClicaCelula(grade, 1, 1);
                 ClicaCelula(grade, 0, 2);
+                ClicaCelula(grade, 1, 2); // neither responsible: the approver stays
+                ClicaCelula(grade, 1, 1);
                 Campo<Button>(f, "uiButton1").PerformClick();
             });
             Assert.Equal("1 Administrador,2 Ana Souza,3 Administrador", Le("SELECT group_concat(RespoTipo||' '||RespoNome) FROM (SELECT * FROM Responsaveis WHERE ProcessoId = 1 ORDER BY RespoTipo)"));
@@ -193,6 +226,11 @@ namespace Migracao.Tests
             Assert.Equal(3, responsaveis.RowCount);
             TestUi.Responde(() => ClicaCelula(responsaveis, 1, 1), f => f.DialogResult = DialogResult.Yes);
 
+            Assert.Equal("1,3", Le("SELECT group_concat(RespoTipo) FROM (SELECT * FROM Responsaveis WHERE ProcessoId = 1 ORDER BY RespoTipo)"));
+
+            // The employees can't be loaded: the choice is abandoned and the case keeps its responsibles.
+            staging.Ci.DadosCnt.mUrl = "http://127.0.0.1:1/";
+            Executa("atribRespo1");
             Assert.Equal("1,3", Le("SELECT group_concat(RespoTipo) FROM (SELECT * FROM Responsaveis WHERE ProcessoId = 1 ORDER BY RespoTipo)"));
         }
 
