@@ -204,7 +204,7 @@ namespace Migracao.Jobs
             {
                 DataHelpers.CreateOleDbParameter("@dsNome", m.dsNome),
                 DataHelpers.CreateOleDbParameter("@dsApelido", m.dsApelido),
-                DataHelpers.CreateOleDbParameter("@inPJ", m.nrTipoCliente),
+                DataHelpers.CreateOleDbParameter("@inPJ", m.nrTipoCliente == TipoCliente.PessoaJuridica),
                 DataHelpers.CreateOleDbParameter("@dsEmail", m.dsEmail),
                 DataHelpers.CreateOleDbParameter("@nrCliente", m.nrCliente)
             };
