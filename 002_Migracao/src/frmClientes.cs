@@ -1524,6 +1524,16 @@ namespace Migracao
                     cliente.Contatos = contatos.ToArray();
                 }
 
+                OleDbParameter[] parametrosFilial = new OleDbParameter[] { new OleDbParameter("@cdCliente", cliente.ClienteIdMigrador.ToString()) };
+                List<MFilial> filiais = data.ReturnDataTable("SELECT * FROM Filial WHERE cdCliente = @cdCliente", parametrosFilial)
+                    .Rows.Cast<DataRow>()
+                    .Select(rowFilial => GetFilialFromDataRow(rowFilial))
+                    .ToList();
+                if (filiais.Count > 0)
+                {
+                    cliente.Filiais = filiais.ToArray();
+                }
+
                 // A blank nickname is replaced by the name. Both are cut to 40 chars to match the
                 // limit checked in ValidarClienteMigracao.
                 cliente.dsApelido = !string.IsNullOrWhiteSpace(cliente.dsApelido)
