@@ -1835,7 +1835,7 @@ namespace Migracao
                 dsCargo = SafeConvert.ToString(rowContato["ContatoCargo"], null),
                 dsEmail = SafeConvert.ToString(rowContato["ContatoEmail"], null),
                 dsCodigoOriginal = SafeConvert.ToString(rowContato["ContatoCodigoOriginal"], null),
-                nrTipoDePessoa = (Aplicabilidade)SafeConvert.ToInt32(rowContato["ContatoTipoPessoa"], int.MinValue),
+                nrTipoDePessoa = (Aplicabilidade)SafeConvert.ToInt32(rowContato["ContatoTipoPessoa"], (int)Aplicabilidade.None),
                 nrTipoDeTelefone = (TipoDeTelefone)SafeConvert.ToInt32(rowContato["ContatoTipoTelefone"], int.MinValue),
                 nrTipoDeEndereco = (TipoDeEndereco)SafeConvert.ToInt32(rowContato["ContatoTipoEndereco"], int.MinValue),
                 dsLogradouroPrincipal = SafeConvert.ToString(rowContato["ContatoLogradouroEndereco"], null),
@@ -1850,9 +1850,9 @@ namespace Migracao
 
             // Phone parts are sent as text only when present, and the int.MinValue marker is never
             // written out as digits.
-            int ddd = SafeConvert.ToInt32(rowContato["ContatoDDD"], int.MinValue);
-            int numero = SafeConvert.ToInt32(rowContato["ContatoNumero"], int.MinValue);
-            int ramal = SafeConvert.ToInt32(rowContato["ContatoRamal"], int.MinValue);
+            int ddd = SafeConvert.ToInt32(HelperUtil.LimpaCpfCnpj(rowContato["ContatoDDD"].ToString()), int.MinValue);
+            int numero = SafeConvert.ToInt32(HelperUtil.LimpaCpfCnpj(rowContato["ContatoNumero"].ToString()), int.MinValue);
+            int ramal = SafeConvert.ToInt32(HelperUtil.LimpaCpfCnpj(rowContato["ContatoRamal"].ToString()), int.MinValue);
 
             if (ddd != int.MinValue)
             {
