@@ -225,9 +225,12 @@ namespace Migracao.Tests
         {
             var servico = staging.Servico();
             var ctx = servico.Logon("migrador", "migrador", "ESCRITORIO");
-            int novo = servico.IncluiClientesEmLote(ctx, new[] { new MClienteMigracao { dsNome = "Cliente Só no Servidor", dsApelido = "Servidor", nrTipoCliente = TipoCliente.PessoaFisica } })[0].Value;
-            var conhecido = servico.ListaClientesAtivos(ctx).First(c => c.cdCliente != novo);
+            var ids = servico.IncluiClientesEmLote(ctx, new[] { "Cliente Só no Servidor", "Cliente Conhecido" }.Select(n => new MClienteMigracao { dsNome = n, dsApelido = n, nrTipoCliente = TipoCliente.PessoaFisica }).ToArray());
+            int novo = ids[0].Value;
+            var conhecido = servico.ListaClientesAtivos(ctx).Single(c => c.cdCliente == ids[1].Value);
+            // Client 4 and party 1 (a person) are linked to the known PF client.
             Executa("UPDATE Clientes SET nrClienteLO = " + conhecido.nrCliente + " WHERE ClienteId = 4");
+            Executa("UPDATE Parte SET nrClienteLO = " + conhecido.nrCliente + " WHERE cdParte = 1");
 
             using (var tela = new frmClientes(ci))
             {
@@ -239,6 +242,7 @@ namespace Migracao.Tests
 
                 Assert.Equal(novo.ToString(), Le("SELECT cdCliente FROM Clientes WHERE ClienteNomeRazao = 'Cliente Só no Servidor'"));
                 Assert.Equal(conhecido.dsNome + "|" + conhecido.cdCliente, Le("SELECT ClienteNomeRazao || '|' || cdCliente FROM Clientes WHERE ClienteId = 4"));
+                Assert.Equal(conhecido.dsNome + "|0", Le("SELECT dsNome || '|' || inPJ FROM Parte WHERE cdParte = 1"));
                 Assert.Contains(novo.ToString(), Grade(tela).GetRows().Select(r => r.Cells["cdCliente"].Text));
             }
         }
@@ -246,13 +250,15 @@ namespace Migracao.Tests
         [Fact]
         public void Exportar_SendsTheFinishedClientsInBatchesAndStoresTheirServerCode()
         {
-            // Client 4 (pendencies) stays; the CEPs fit the server's 8 digits; client 2 gets a CNPJ the server lacks.
+            // Client 4 (pendencies) stays; the CEPs fit the server's 8 digits; client 2 gets a CNPJ the server lacks,
+            // loses its e-mail and its contact's person type.
             Executa("UPDATE Clientes SET ClientePendencias = 1 WHERE ClienteId = 4");
             Executa("UPDATE Enderecos SET EnderecoCEP = REPLACE(EnderecoCEP, '-', '')");
-            Executa("UPDATE Clientes SET ClienteCpfCnpj = '11.444.777/0001-61' WHERE ClienteId = 2");
+            Executa("UPDATE Clientes SET ClienteCpfCnpj = '11.444.777/0001-61', ClienteEmail = NULL WHERE ClienteId = 2");
+            Executa("UPDATE Contatos SET ContatoTipoPessoa = NULL");
             using (var tela = new frmClientes(ci))
             {
-                var dialogos = TestUi.Responde(() => Comando(tela, "ExportarLawOffice1"), f => Mensagem(f, DialogResult.Yes));
+                var dialogos = TestUi.Responde(() => Comando(tela, "ExportarLawOffice1"), f => { Mensagem(f, DialogResult.Yes); if (f is frmErro) f.Close(); });
 
                 Assert.Single(dialogos); // the duplicates warning (clients 1 and 4)
                 string cd1 = Le("SELECT cdCliente FROM Clientes WHERE ClienteId = 1"), cd2 = Le("SELECT cdCliente FROM Clientes WHERE ClienteId = 2");
@@ -260,9 +266,14 @@ namespace Migracao.Tests
                 var servico = staging.Servico();
                 var noServidor = servico.ListaClientesAtivos(servico.Logon("migrador", "migrador", "ESCRITORIO"));
                 Assert.Equal("12345678909", noServidor.Single(c => c.cdCliente.ToString() == cd1).dsCPFCNPJ);
-                var telefone = Campo<Dictionary<int, MClienteMigracao>>(server.Servidor, "clientesMigrados")[int.Parse(cd1)].Telefones.Single();
+                var migrados = Campo<Dictionary<int, MClienteMigracao>>(server.Servidor, "clientesMigrados");
+                var telefone = migrados[int.Parse(cd1)].Telefones.Single();
                 Assert.Equal("11|999990001", telefone.nrDDD + "|" + telefone.nrTelefone); // stored as "99999-0001"
                 Assert.Equal("Comércio Paulista Ltda", noServidor.Single(c => c.cdCliente.ToString() == cd2).dsNome);
+                var cliente2 = migrados[int.Parse(cd2)];
+                Assert.Null(cliente2.dsEmail);
+                Assert.Equal("Comércio Paulista - Campinas", cliente2.Filiais?.Single().dsNome);
+                Assert.Equal("33330003", cliente2.Contatos.Single().dsTelefonePrincipal); // stored as "3333-0003"
                 Assert.Equal(cd1, Linha(tela, 1).Cells["cdCliente"].Text);
             }
         }
