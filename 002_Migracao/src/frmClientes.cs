@@ -1827,8 +1827,8 @@ namespace Migracao
 
         private static MContatoGeral GetContatoFromDataRow(DataRow rowContato)
         {
-            // Missing neighbourhood, city and state are filled with the literal "Mudar". Other
-            // missing numbers use int.MinValue as the absent marker.
+            // Missing neighbourhood, city and state are filled with the literal "Mudar". A missing
+            // person type is None; other missing numbers use int.MinValue as the absent marker.
             MContatoGeral contato = new MContatoGeral
             {
                 dsNome = SafeConvert.ToString(rowContato["ContatoNome"], null),
