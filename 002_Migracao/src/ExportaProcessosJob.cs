@@ -365,6 +365,11 @@ namespace Migracao
                             mParte.dsCPFCNPJ = row["dsCPF"].ToString();
                         }
 
+                        if (checkIfIsNotEmpty("dsEmail", row))
+                        {
+                            mParte.dsEmail = row["dsEmail"].ToString();
+                        }
+
                         if (checkIfIsNotEmpty("dsComentarios", row))
                         {
                             mParte.dsComentarios = row["dsComentarios"].ToString();
