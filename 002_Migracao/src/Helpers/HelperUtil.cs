@@ -307,11 +307,11 @@ namespace Migracao.Helpers
                 case "1":
                     return RegimeContratacao.CLT;
                 case "2":
-                    return RegimeContratacao.Cooperado;
-                case "3":
                     return RegimeContratacao.PJ;
-                case "4":
+                case "3":
                     return RegimeContratacao.Terceiro;
+                case "4":
+                    return RegimeContratacao.Cooperado;
                 default:
                     return RegimeContratacao.None;
             }
