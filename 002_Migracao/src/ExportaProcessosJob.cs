@@ -456,16 +456,16 @@ namespace Migracao
                             {
                                 var telefone = new MTelefoneMigracao();
 
-                                // Empty phone parts become int.MinValue. A non-numeric or too-long
-                                // value throws from Convert.ToInt32 and stops this case.
+                                // Empty phone parts become int.MinValue. Others are read from their
+                                // digits, as the client export does.
                                 telefone.nrDDD = checkIfIsNotEmpty("nrDDD", parteTeleRow)
-                                    ? Convert.ToInt32(parteTeleRow["nrDDD"].ToString())
+                                    ? Convert.ToInt32(HelperUtil.LimpaTelefone(parteTeleRow["nrDDD"].ToString()))
                                     : int.MinValue;
                                 telefone.nrExtensao = checkIfIsNotEmpty("nrExtensao", parteTeleRow)
-                                    ? Convert.ToInt32(parteTeleRow["nrExtensao"].ToString())
+                                    ? Convert.ToInt32(HelperUtil.LimpaTelefone(parteTeleRow["nrExtensao"].ToString()))
                                     : int.MinValue;
                                 telefone.nrTelefone = checkIfIsNotEmpty("nrTelefone", parteTeleRow)
-                                    ? Convert.ToInt32(parteTeleRow["nrTelefone"].ToString())
+                                    ? Convert.ToInt32(HelperUtil.LimpaTelefone(parteTeleRow["nrTelefone"].ToString()))
                                     : int.MinValue;
                                 // A phone with no type is exported as Residencial.
                                 telefone.nrTipo = checkIfIsNotEmpty("nrTipo", parteTeleRow)
