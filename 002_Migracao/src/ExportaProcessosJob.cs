@@ -720,7 +720,7 @@ namespace Migracao
                     .All(x => x.cdFuncionario != mAndamentoMigracao.cdResponsavelProcesso))
             {
                 mAndamentoMigracao.cdResponsavelProcesso =
-                    ListaFuncionariosDoLawOffice().Single(x => x.flAdmin).cdFuncionario;
+                    ListaFuncionariosDoLawOffice().First(x => x.flAdmin).cdFuncionario;
             }
             if (ListaFuncionariosDoLawOffice().All(x => x.cdFuncionario != mAndamentoMigracao.cdRevisor))
             {
@@ -872,7 +872,7 @@ namespace Migracao
                             .All(x => x.cdFuncionario != mCompromisso.cdExecutor))
                     {
                         mCompromisso.cdExecutor =
-                            ListaFuncionariosDoLawOffice().Single(x => x.flAdmin).cdFuncionario;
+                            ListaFuncionariosDoLawOffice().First(x => x.flAdmin).cdFuncionario;
                     }
                     return mCompromisso;
                 }));
