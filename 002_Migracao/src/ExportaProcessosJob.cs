@@ -633,7 +633,7 @@ namespace Migracao
                         mParteMigracao.dsNomeFantasia =
                             InputBox.ShowDialog(
                                 "O nome fantasia do contato da parte excede o numero máximo de caracteres permitidos pelo LawOffice. Favor Ajustar.",
-                                mParteMigracao.dsNomeFantasia, 200, null).NullIfEmpty();
+                                mParteMigracao.dsNomeFantasia, 200, CancelJob).NullIfEmpty();
                         continue;
                     }
                 }
