@@ -128,7 +128,7 @@ namespace Migracao.PartesProcesso
             if (String.IsNullOrEmpty(txtTelDDD1.Text) &&
                 String.IsNullOrEmpty(txtTelNumero1.Text) &&
                 String.IsNullOrEmpty(txtTelRamal1.Text) &&
-                cmbTelTipo1.SelectedIndex < 0)
+                cmbTelTipo1.SelectedIndex <= 0)
             {
                 return false;
             }
@@ -147,7 +147,7 @@ namespace Migracao.PartesProcesso
             if (String.IsNullOrEmpty(txtTelDDD2.Text) &&
                 String.IsNullOrEmpty(txtTelNumero2.Text) &&
                 String.IsNullOrEmpty(txtTelRamal2.Text) &&
-                cmbTelTipo2.SelectedIndex < 0)
+                cmbTelTipo2.SelectedIndex <= 0)
             {
                 return false;
             }
@@ -237,7 +237,7 @@ namespace Migracao.PartesProcesso
             if (String.IsNullOrEmpty(txtDDD1Advogado.Text) &&
                 String.IsNullOrEmpty(txtNumeroTelefone1Advogado.Text) &&
                 String.IsNullOrEmpty(txtRamal1Advogado.Text) &&
-                cmbTipoTelefone1Advogado.SelectedIndex < 0)
+                cmbTipoTelefone1Advogado.SelectedIndex <= 0)
             {
                 return false;
             }
@@ -256,7 +256,7 @@ namespace Migracao.PartesProcesso
             if (String.IsNullOrEmpty(txtDDD2Advogado.Text) &&
                 String.IsNullOrEmpty(txtNumeroTelefone2Advogado.Text) &&
                 String.IsNullOrEmpty(txtRamal2Advogado.Text) &&
-                cmbTipoTelefone2Advogado.SelectedIndex < 0)
+                cmbTipoTelefone2Advogado.SelectedIndex <= 0)
             {
                 return false;
             }
