@@ -68,12 +68,9 @@ namespace Migracao.CamposComplementares
                     while (reader.Read())
                     {
                         var DC = PreencheDadoComplementar(reader);
-                        // A row is kept only if neither its name nor its type has been seen yet, so
-                        // the list holds at most one field per nrTipoCampo, and the first row read for
-                        // a type wins.
-                        if (!listaDC.Select(dcNome => dcNome.dsNome).Contains(DC.dsNome))
-                            if (!listaDC.Select(dcTipo => dcTipo.nrTipoCampo).Contains(DC.nrTipoCampo))
-                                listaDC.Add(DC);
+                        // A row is skipped only when an earlier one has the same name and type.
+                        if (!listaDC.Any(dc => dc.dsNome == DC.dsNome && dc.nrTipoCampo == DC.nrTipoCampo))
+                            listaDC.Add(DC);
                     }
             }
             finally
