@@ -58,12 +58,14 @@ namespace Migracao.Tests
         {
             int cd = client.IncluiDadoComplementar(ctx, new MParamDadoComplementar { dsNome = "Comarca", nrTipoCampo = TipoDadoComplementar.CaixaCombo, nrTamanho = 40 });
             client.IncluiDadoComplementar(ctx, new MParamDadoComplementar { dsNome = "Vara de origem", nrTipoCampo = TipoDadoComplementar.CaixaTexto, nrTamanho = 50 });
+            client.IncluiDadoComplementar(ctx, new MParamDadoComplementar { dsNome = "Juiz", nrTipoCampo = TipoDadoComplementar.CaixaTexto, nrTamanho = 50 });
+            staging.Scalar("INSERT INTO DadoComplementar (nrTipoCampo, dsTipoCampo, dsNome, nrTamanho, cdParamDadoComplementar) VALUES (1, 'Texto', 'Juiz', 50, 0)");
 
             Assert.True(new frmCamposComplementares(staging.Ci).carregaCamposComplementares());
 
             Assert.Equal(cd.ToString(), Le("SELECT cdParamDadoComplementar FROM DadoComplementar WHERE dsNome = 'Comarca' AND nrTipoCampo = 3 AND nrTamanho = 40"));
-            // The staging database already has this one (same name and type).
-            Assert.Equal("1", Le("SELECT COUNT(*) FROM DadoComplementar WHERE dsNome = 'Vara de origem'"));
+            // The staging database already has these two text fields (same name and type).
+            Assert.Equal("1|1", Le("SELECT (SELECT COUNT(*) FROM DadoComplementar WHERE dsNome = 'Vara de origem') || '|' || (SELECT COUNT(*) FROM DadoComplementar WHERE dsNome = 'Juiz')"));
         }
 
         [Fact]

@@ -49,7 +49,7 @@ namespace Migracao.Tests
             typeof(UICommand).GetMethod("PerformClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Campo<UICommand>(tela, comando), new object[] { Campo<UICommandBar>(tela, "uiCommandPrincipal") });
 
         // Checks case 1 in the main grid and runs Exportar processos, answering Yes/OK and each InputBox with the
-        // value corrige gives for its current one; returns the dialogs' captions.
+        // value corrige gives for its current one (Cancelar when it gives none); returns the dialogs' captions.
         static List<string> Exporta(frmMain tela, Func<string, string> corrige = null)
         {
             tela.Show();
@@ -62,7 +62,7 @@ namespace Migracao.Tests
                 {
                     var valor = Campo<TextBox>(f, "txtValor");
                     valor.Text = corrige(valor.Text);
-                    f.DialogResult = DialogResult.OK;
+                    f.DialogResult = valor.Text == "" ? DialogResult.Cancel : DialogResult.OK;
                 }
                 else
                     f.DialogResult = DialogResult.Yes;
@@ -72,9 +72,12 @@ namespace Migracao.Tests
         [Fact]
         public void ExportarProcessos_SendsTheCheckedCaseWithItsChildrenAsCorrectedAndMarksThemMigrated()
         {
-            // A number over 30 characters, a wrong CPF, no expectation or claim currency, and a claim in affinity group 7.
+            // A number over 30 characters, a wrong CPF, no expectation or claim currency, a claim in affinity group 7,
+            // a party phone typed with a dash, the author's regime PJ (as the parties form stores it) and two admins on the server.
             staging.Scalar(@"UPDATE Processos SET ProcessoNumero = '0001234-56.2020.8.26.0100 (antigo)', nrExitoPerda = NULL WHERE ProcessoId = 1;
-                UPDATE Parte SET dsCPF = '123.456.789-00' WHERE cdParte = 1; UPDATE ProcessoPedidos SET Moeda = NULL; UPDATE Pedidos SET cdGrupoAfinidade = 7 WHERE idPedido = 1");
+                UPDATE Parte SET dsCPF = '123.456.789-00' WHERE cdParte = 1; UPDATE ProcessoPedidos SET Moeda = NULL; UPDATE Pedidos SET cdGrupoAfinidade = 7 WHERE idPedido = 1;
+                UPDATE ParteTelefone SET nrTelefone = '5555-0000' WHERE cdParte = 2; INSERT INTO ProcessoParteDadoFuncional (cdParte, cdProcesso, nrRegimeContratacao) VALUES (1, 1, 2)");
+            Campo<List<MFuncionarioBase>>(Servidor, "funcionarios").Add(new MFuncionarioBase { cdFuncionario = 4, dsNome = "Outro admin", flAdmin = true });
             using (var tela = new frmMain(staging.Ci))
             {
                 var dialogos = Exporta(tela, v => v.StartsWith("0001234") ? "0001234-56.2020.8.26.0100" : "52998224725");
@@ -86,7 +89,8 @@ namespace Migracao.Tests
                     new object[] { processo.dsTitulo, processo.dsNumeroExterno, processo.cdResponsavelMigracao, processo.CoResponsavelMigracao.Single(), processo.nrExitoPerda, processo.Pedidos[0].nrMoedaSolicitado });
                 Assert.Equal(7, Campo<List<MPedidoCausa>>(Servidor, "pedidos").Single(p => p.dsPedidoCausa == "Danos morais").cdPedidoCausaGrupoAfinidade);
                 Assert.Equal("0001234-56.2020.8.26.0100", Le("SELECT ProcessoNumero FROM Processos WHERE ProcessoId = 1"));
-                Assert.Equal(new[] { "52998224725", "33.000.167/0001-01" }, processo.Partes.Select(p => p.dsCPFCNPJ));
+                Assert.Equal(new[] { "52998224725 joao@exemplo.com.br", "33.000.167/0001-01 juridico@banco.com.br" }, processo.Partes.Select(p => p.dsCPFCNPJ + " " + p.dsEmail));
+                Assert.Equal(new object[] { RegimeContratacao.PJ, 55550000 }, new object[] { processo.Partes[0].DadoFuncional.nrRegimeContratacao, processo.Partes[1].Telefones[0].nrTelefone });
                 Assert.Equal(new[] { 2, 1, 1, 2, 1, 2, 1, 1, 1 }, new[] { processo.Andamentos.Length, processo.Agenda.AtividadesExternas.Length, processo.Agenda.Audiencias.Length,
                     processo.Agenda.PrazosEPublicacoes.Length, processo.Agenda.Compromissos.Length, processo.Naturezas.Length, processo.Pedidos.Length, processo.Decisoes.Length, processo.DadosComplementares.Length });
                 Assert.Equal("5ª Vara Cível", processo.DadosComplementares[0].dsValor);
@@ -106,9 +110,14 @@ namespace Migracao.Tests
         {
             int vara = client.IncluiDadoComplementar(ctx, new MParamDadoComplementar { dsNome = "Vara de origem", nrTipoCampo = TipoDadoComplementar.CaixaTexto, nrTamanho = 50 });
             int dano = client.IncluiPedido(ctx, new MPedidoCausa { dsPedidoCausa = "Dano moral " });
-            staging.Scalar("UPDATE Pedidos SET dsPedido = 'Dano moral' WHERE idPedido = 1");
+            staging.Scalar("UPDATE Pedidos SET dsPedido = 'Dano moral' WHERE idPedido = 1; UPDATE Parte SET dsApelido = '" + new string('B', 201) + "' WHERE cdParte = 2");
             using (var tela = new frmMain(staging.Ci))
             {
+                // Cancelar in the prompt for the too long trade name ends the run before the case is sent.
+                Exporta(tela, v => null);
+                Assert.Equal("0", Le("SELECT cdProcesso FROM Processos WHERE ProcessoId = 1"));
+                staging.Scalar("UPDATE Parte SET dsApelido = 'Banco Central' WHERE cdParte = 2");
+
                 Exporta(tela);
                 Assert.Equal(vara + "|" + vara, Le("SELECT d.cdParamDadoComplementar || '|' || p.cdParamDadoComplementar FROM DadoComplementar d, ProcessoDadoComplementar p WHERE p.idProcesso = 1"));
                 Assert.Equal(dano + "|" + dano, Le("SELECT d.cdPedido || '|' || p.cdPedido FROM Pedidos d, ProcessoPedidos p WHERE d.idPedido = 1 AND p.idPedido = 1"));

@@ -4,6 +4,7 @@ using System;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using Janus.Windows.EditControls;
 using Migracao.Common;
 using Migracao.Helpers;
 using Migracao.PartesProcesso;
@@ -87,6 +88,14 @@ namespace Migracao.Tests
             Assert.Equal(1, Conta("SELECT COUNT(*) FROM ProcessoParte WHERE cdParte = 2"));
             Assert.Equal(1, Conta("SELECT COUNT(*) FROM ParteEndereco WHERE cdParte = 2"));
             Assert.Equal(1, Conta("SELECT COUNT(*) FROM ParteAdvogadoTelefone WHERE cdAdvogadoParte = 1"));
+
+            // Phones cleared, their types set back to (or left at) <Selecione>, are not saved again.
+            foreach (var nome in new[] { "txtTelDDD1", "txtTelNumero1", "txtTelRamal1", "txtDDD1Advogado", "txtNumeroTelefone1Advogado" })
+                Texto(parte, nome, "");
+            foreach (var tipo in new[] { "cmbTelTipo1", "cmbTelTipo2", "cmbTipoTelefone1Advogado", "cmbTipoTelefone2Advogado" })
+                Campo<UIComboBox>(parte, tipo).SelectedIndex = 0;
+            Chama(parte, "gravarParte");
+            Assert.Equal(0, Conta("SELECT COUNT(*) FROM ParteTelefone") + Conta("SELECT COUNT(*) FROM ParteAdvogadoTelefone"));
         }
 
         [Fact]
