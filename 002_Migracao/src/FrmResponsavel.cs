@@ -226,13 +226,13 @@ namespace Migracao
         if (area.checkResp || area.checkcoResp)
         {
           area.checkHoras = !area.checkHoras;
-        }
 
-        foreach (FuncComCheck func in funcionarios)
-        {
-          if (area != func && (area.checkResp || area.checkcoResp))
+          foreach (FuncComCheck func in funcionarios)
           {
-            func.checkHoras = false;
+            if (area != func)
+            {
+              func.checkHoras = false;
+            }
           }
         }
 

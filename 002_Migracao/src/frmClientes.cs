@@ -1539,7 +1539,7 @@ namespace Migracao
                 cliente.dsApelido = !string.IsNullOrWhiteSpace(cliente.dsApelido)
                     ? StringHelpers.GetStringWithMaxLenth(cliente.dsApelido, 40)
                     : StringHelpers.GetStringWithMaxLenth(cliente.dsNome, 40);
-                cliente.dsEmail = StringExtenssions.NullIfEmpty(StringExtenssions.EmptyIfNull(cliente.dsEmail).Replace(" ", ""));
+                cliente.dsEmail = StringExtenssions.NullIfEmpty(cliente.dsEmail?.Replace(" ", ""));
 
                 // Only the first contact's name (100 chars) and the first phone's contact (40
                 // chars) are truncated.
