@@ -390,17 +390,19 @@ namespace TORMETO.Framework.FileHelper
             int hour = 0;
             int minute = 0;
             int second = 0;
-            // This is not chained with else. MMYY falls through and is handled only here, and its
-            // two-digit year is not shifted into the 2000s.
+            // This is not chained with else. MMYY falls through and is handled only here. Its
+            // two-digit year takes the same century as DDMMYY's.
             if (TipoFormatoData.MMYY == formato)
             {
                 year = int.Parse(Value.Substring(2, 2));
+                year += (year < 30) ? 0x7d0 : 0x76c;
                 month = int.Parse(Value.Substring(0, 2));
                 day = 1;
             }
             if (TipoFormatoData.YYMM == formato)
             {
                 year = int.Parse(Value.Substring(0, 2));
+                year += (year < 30) ? 0x7d0 : 0x76c;
                 month = int.Parse(Value.Substring(2, 2));
                 day = 1;
             }
@@ -425,11 +427,14 @@ namespace TORMETO.Framework.FileHelper
             else if (TipoFormatoData.DDMMYY == formato)
             {
                 year = int.Parse(Value.Substring(4, 2));
-                // A two-digit year below 30 becomes 20xx. Other values stay as years 30 to 99 of
-                // the first century.
+                // A two-digit year below 30 becomes 20xx, and 30 to 99 become 19xx.
                 if (year < 30)
                 {
                     year += 0x7d0;
+                }
+                else
+                {
+                    year += 0x76c;
                 }
                 month = int.Parse(Value.Substring(2, 2));
                 day = int.Parse(Value.Substring(0, 2));
