@@ -118,6 +118,17 @@ namespace TORMETO.Framework.Web.UI.WebControls
 
         protected override void Render(HtmlTextWriter writer)
         {
+            // A hidden list is written as an input of type hidden that carries the selected value
+            // under the list's name, so the value still posts back.
+            if (_hidden && (this.Site == null || !this.Site.DesignMode))
+            {
+                AddAttributesToRender(writer);
+                writer.AddAttribute(HtmlTextWriterAttribute.Value, this.SelectedValue);
+                writer.RenderBeginTag(HtmlTextWriterTag.Input);
+                writer.RenderEndTag();
+                return;
+            }
+
             // The base rendering does not output child controls, so the validator is rendered
             // after the select.
             base.Render(writer);
