@@ -100,13 +100,16 @@ namespace Migracao
             ProcessoId = pProcessoId;
 
             // Column order in this select fixes the indexes read below: 0 is ProcessoId, 1
-            // ProcessoNumeroCliente, 2 ProcessoStatus and 3 ProcessoTipo.
+            // ProcessoNumeroCliente, 2 ProcessoStatus, 3 ProcessoTipo, 4 dsForoTemporario and 5
+            // PastaNome.
             OleDbCommand cmd = new OleDbCommand("" +
                 "Select ProcessoId " +
                 "     , ProcessoNumeroCliente " +
                 "     , ProcessoStatus " +
                 "     , ProcessoTipo " +
-                "from Processos " +
+                "     , dsForoTemporario " +
+                "     , PastaNome " +
+                "from Processos left join Pastas on Pastas.PastaId = Processos.PastaId " +
                 "where ProcessoId=?", ci.cn);
             // OleDb binds "?" placeholders by position, not by name, so the empty name is accepted
             // and only the order of added parameters matters.
@@ -117,12 +120,12 @@ namespace Migracao
             // the designer.
             if (dr.Read())
             {
-                // Column 2 feeds lbForum, lbJustica and lbStatus, column 3 feeds lbPasta and
-                // lbTipoProcesso, and column 0 feeds lbREF. Renumbering the select means updating
-                // each of these indexes.
-                lbForum.Text = dr.GetValue(2).ToString();
-                lbJustica.Text = dr.GetValue(2).ToString();
-                lbPasta.Text = dr.GetValue(3).ToString();
+                // Column 2 feeds lbStatus, column 3 (the branch of justice) lbJustica and
+                // lbTipoProcesso, column 4 lbForum, column 5 lbPasta and column 0 lbREF.
+                // Renumbering the select means updating each of these indexes.
+                lbForum.Text = dr.GetValue(4).ToString();
+                lbJustica.Text = dr.GetValue(3).ToString();
+                lbPasta.Text = dr.GetValue(5).ToString();
                 lbREF.Text = dr.GetValue(0).ToString();
                 lbStatus.Text = dr.GetValue(2).ToString();
                 lbTipoProcesso.Text = dr.GetValue(3).ToString();
