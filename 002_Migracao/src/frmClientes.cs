@@ -1049,7 +1049,7 @@ namespace Migracao
                 int indexRow = 0;
                 GridEXRow linhaSelecionada = null;
                 // EditClient, delClient and Pastas read linhaSelecionada, which is only set when a
-                // row is selected.
+                // row is selected; without one they do nothing.
                 if (gdClientes.SelectedItems.Count > 0)
                 {
                     linhaSelecionada = gdClientes.SelectedItems[0].GetRow();
@@ -1063,7 +1063,7 @@ namespace Migracao
                     RefreshClientes();
                 }
 
-                if (e.Command.Key == "EditClient")
+                if (e.Command.Key == "EditClient" && linhaSelecionada != null)
                 {
                     // Clients that are already exported (cdCliente not 0) cannot be edited.
                     if (int.Parse(linhaSelecionada.Cells["cdCliente"].Text) == 0)
@@ -1079,7 +1079,7 @@ namespace Migracao
                     }
                 }
 
-                if (e.Command.Key == "delClient" && MessageBox.Show("Deseja realmente excluir esse cliente?", "", MessageBoxButtons.YesNo) == DialogResult.Yes)
+                if (e.Command.Key == "delClient" && linhaSelecionada != null && MessageBox.Show("Deseja realmente excluir esse cliente?", "", MessageBoxButtons.YesNo) == DialogResult.Yes)
                 {
                     int clienteId = int.Parse(linhaSelecionada.Cells["ClientId"].Text);
                     int numeroDeProcessos = Convert.ToInt32(data.executeScalar(Querys.ContarProcessosPorCliente, new OleDbParameter[] { DataHelpers.CreateOleDbParameter("", clienteId) }));
@@ -1130,7 +1130,7 @@ namespace Migracao
                     RefreshClientes();
                 }
 
-                if (e.Command.Key == "Pastas")
+                if (e.Command.Key == "Pastas" && linhaSelecionada != null)
                 {
                     int clienteId = int.Parse(linhaSelecionada.Cells["ClientId"].Text);
                     frmPastas formPastas = new frmPastas(ci, clienteId);
