@@ -260,6 +260,11 @@ namespace Migracao.Tests
             Executa("cmdForoTemporario1", f => { Campo<TextBox>(f, "txtForoTemporario").Text = "Foro Central"; Clica(f, "btSalva"); });
 
             Assert.Equal("Foro Central,Foro Central", Le("SELECT group_concat(dsForoTemporario) FROM Processos WHERE ProcessoId IN (1, 2)"));
+
+            // The older case panel shows the forum, the branch of justice (the case type) and the folder's name.
+            var ci = staging.Ci;
+            using (var painel = new ctlControl2(ref ci, 1))
+                Assert.Equal(new[] { "Foro Central", "3", "Pasta 001 - Cobranças" }, new[] { "lbForum", "lbJustica", "lbPasta" }.Select(l => Campo<Label>(painel, l).Text));
         }
 
         [Fact]

@@ -150,6 +150,23 @@ namespace Migracao.Tests
         }
 
         [Fact]
+        public void EditarApagarPastas_DoNothingWithNoClientSelected()
+        {
+            Executa("UPDATE Clientes SET cdCliente = 0");
+            using (var tela = new frmClientes(ci))
+            {
+                Comando(tela, "cmdExibirMigrados1");
+                Assert.Empty(Ids(tela));
+                Assert.Empty(TestUi.FechaDialogos(() =>
+                {
+                    foreach (string comando in new[] { "EditClient2", "delClient1", "Pastas1" }) Comando(tela, comando);
+                    Application.DoEvents();
+                }));
+                Assert.Equal("4", Le("SELECT COUNT(*) FROM Clientes"));
+            }
+        }
+
+        [Fact]
         public void Pastas_AddsRenamesAndDeletesTheClientsFolders()
         {
             using (var tela = new frmClientes(ci))

@@ -20,6 +20,14 @@ namespace TORMETOFramework.Tests
             [DateFormatAttributes(TipoFormatoData.DDMMYYYY)] public DateTime Vazia;
         }
 
+        class Competencia
+        {
+            [DateFormatAttributes(TipoFormatoData.MMYY)] public DateTime MesAno;
+            [DateFormatAttributes(TipoFormatoData.YYMM)] public DateTime AnoMes;
+            [DateFormatAttributes(TipoFormatoData.DDMMYY)] public DateTime Antiga;
+            [DateFormatAttributes(TipoFormatoData.DDMMYY)] public DateTime Recente;
+        }
+
         [Fact]
         public void WritesAndReadsFixedWidthFileThroughItsEvents()
         {
@@ -44,6 +52,14 @@ namespace TORMETOFramework.Tests
 
             Assert.Equal(new object[] { "Ana Ma", "SP", -42, 7L, 12.5m, original.Momento, DateTime.MinValue },
                 new object[] { lido.Nome, lido.Uf, lido.Saldo, lido.Codigo, lido.Valor, lido.Momento, lido.Vazia });
+        }
+
+        [Fact]
+        public void ReadsTwoDigitYearsIntoTheirCentury()
+        {
+            var lido = (Competencia)new FileHelper().BuildObject(typeof(Competencia), "0399" + "2405" + "311275" + "010124");
+            Assert.Equal(new[] { new DateTime(1999, 3, 1), new DateTime(2024, 5, 1), new DateTime(1975, 12, 31), new DateTime(2024, 1, 1) },
+                new[] { lido.MesAno, lido.AnoMes, lido.Antiga, lido.Recente });
         }
     }
 }

@@ -37,6 +37,17 @@ namespace TORMETOFramework.Tests
             var oculto = new Web.TextBox { ID = "oculto", Required = true, Hidden = true, SelectOnFocus = false };
             Assert.StartsWith("<input type=\"hidden\"", Renderiza(oculto));
             Assert.Empty(oculto.Controls);
+
+            var estado = new Web.DropDownList { ID = "estado", Hidden = true };
+            estado.Items.Add("RJ");
+            estado.Items.Add("SP");
+            estado.SelectedValue = "SP";
+            string oculta = Renderiza(estado);
+            Assert.StartsWith("<input ", oculta);
+            Assert.Contains("type=\"hidden\"", oculta);
+            Assert.Contains("name=\"estado\"", oculta);
+            Assert.Contains("value=\"SP\"", oculta);
+            Assert.DoesNotContain("<select", oculta);
         }
 
         [Fact]
